@@ -1,0 +1,15 @@
+using LorraVan.Office.Models;
+
+namespace LorraVan.Office.DAL
+{
+    public class UserInfoDAL
+    {
+        /// <summary>
+        /// The key is never read; every call returns a new, non-null UserInfo.
+        /// </summary>
+        public UserInfo GetUserInf(string key)
+        {
+            return new UserInfo();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using SelleNo.UserLimit.Models;
+
+namespace SelleNo.UserLimit.DAL
+{
+    public class UserInfoDAL
+    {
+        /// <summary>
+        /// Never returns null; each call yields a fresh UserInfo instance.
+        /// </summary>
+        public UserInfo GetUserInf(string key)
+        {
+
+            return new UserInfo();
+        }
+    }
+}

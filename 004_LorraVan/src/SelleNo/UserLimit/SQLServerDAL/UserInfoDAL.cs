@@ -1,0 +1,47 @@
+using System;
+using System.Data.SqlClient;
+using SelleNo.UserLimit.Models;
+using SelleNo.UserLimit.DBUtility;
+
+namespace SelleNo.UserLimit.SQLServerDAL
+{
+    /// <summary>
+    /// Looks up staff accounts in T_UserInfo by login name.
+    /// </summary>
+    public class UserInfoDAL : SelleNo.UserLimit.IDAL.IUserInfoDAL
+    {
+        public SelleNo.UserLimit.Models.UserInfo GetUserInfoByUserId(string userId)
+        {
+            SelleNo.UserLimit.Models.UserInfo userInfo = null;
+            // Matches by LoginId; if several rows share it, only the first one read is used.
+            string sql = @"SELECT [Id],[LoginId],[LoginPwd],[State],[DeptId],[PositionId] FROM T_UserInfo WHERE LoginId=@LoginId";
+            SqlParameter par1 = new SqlParameter("@LoginId", userId);
+            try
+            {
+                using (SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnSting(), System.Data.CommandType.Text, sql, par1))
+                {
+                    // No matching row leaves userInfo null, which callers must check for a failed
+                    // login lookup.
+                    if (read.Read())
+                    {
+                        userInfo = new SelleNo.UserLimit.Models.UserInfo();
+                        userInfo.Id = read["Id"].ToString();
+                        userInfo.LoginId = read["LoginId"].ToString();
+                        userInfo.LoginPwd = read["LoginPwd"].ToString();
+                        // Convert.ToInt32 throws on a DBNull in State, DeptId or PositionId, so
+                        // these columns must hold values.
+                        userInfo.State = Convert.ToInt32(read["State"]);
+                        userInfo.DeptId = Convert.ToInt32(read["DeptId"]);
+                        userInfo.PositinId = Convert.ToInt32(read["PositionId"]);
+
+                    }
+                }
+                return userInfo;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+    }
+}
