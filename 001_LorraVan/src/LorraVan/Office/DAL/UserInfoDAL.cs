@@ -1,4 +1,4 @@
-using LorraVan.Office.Models;
+using SelleNo.UserLimit.Models;
 
 namespace LorraVan.Office.DAL
 {

@@ -1,4 +1,4 @@
-using LorraVan.Office.IDAL;
+using SelleNo.UserLimit.IDAL;
 using LorraVan.Office.DALFactory;
 namespace LorraVan.Office.BLL
 {
@@ -7,7 +7,7 @@ namespace LorraVan.Office.BLL
         private IUserInfoDAL iuserInfoDAL = DataAccess.CreateUserInfoDAL();
         public bool CheckUser(string str1, string str2)
         {
-            LorraVan.Office.Models.UserInfo user1 = iuserInfoDAL.GetUserInfoByUserId(str1);
+            SelleNo.UserLimit.Models.UserInfo user1 = iuserInfoDAL.GetUserInfoByUserId(str1);
             if (user1 != null)
             {
                 if (user1.LoginPwd == str2)

@@ -1,6 +1,6 @@
 using System.Reflection;
 using System.Configuration;
-using LorraVan.Office.IDAL;
+using SelleNo.UserLimit.IDAL;
 
 namespace LorraVan.Office.DALFactory
 {

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using LorraVan.Office.IDAL;
-using LorraVan.Office.DBUtility;
-using LorraVan.Office.Models;
+using SelleNo.UserLimit.IDAL;
+using SelleNo.UserLimit.DBUtility;
+using SelleNo.UserLimit.Models;
 
 namespace LorraVan.Office.SQLServerDAL
 {

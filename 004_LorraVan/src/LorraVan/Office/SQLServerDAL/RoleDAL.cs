@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
-using LorraVan.Office.IDAL;
-using LorraVan.Office.Models;
+using SelleNo.UserLimit.IDAL;
+using SelleNo.UserLimit.Models;
 using System.Data.SqlClient;
 using System.Data;
-using LorraVan.Office.DBUtility;
+using SelleNo.UserLimit.DBUtility;
 namespace LorraVan.Office.SQLServerDAL
 {
     /// <summary>

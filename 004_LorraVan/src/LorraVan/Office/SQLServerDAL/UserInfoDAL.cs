@@ -1,9 +1,9 @@
 using System;
-using LorraVan.Office.IDAL;
-using LorraVan.Office.Models;
+using SelleNo.UserLimit.IDAL;
+using SelleNo.UserLimit.Models;
 using System.Data.SqlClient;
 using System.Data;
-using LorraVan.Office.DBUtility;
+using SelleNo.UserLimit.DBUtility;
 namespace LorraVan.Office.SQLServerDAL
 {
     public class UserInfoDAL : IUserInfoDAL
