@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using EllaRix.Entity;
 
 namespace EllaRix.Admin.business
 {

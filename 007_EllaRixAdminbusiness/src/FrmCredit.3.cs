@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using EllaRix.BLL;
-using EllaRix.Model;
 namespace EllaRix.Admin.business
 {
     /// <summary>

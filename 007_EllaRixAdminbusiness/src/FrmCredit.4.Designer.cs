@@ -1,4 +1,3 @@
-using EllaRix.ChildForm;
 namespace EllaRix.Admin.business
 {
     partial class FrmCredit
