@@ -4,7 +4,7 @@ using System.ServiceModel;
 
 namespace LorraVan.Service
 {
-    [ServiceContract(Namespace = "http://www.vendor.example/", Name = "IRoleService")]
+    [ServiceContract(Namespace = "http://www.office-services.example/", Name = "IRoleService")]
     public interface IRoleService
     {
         [OperationContract]

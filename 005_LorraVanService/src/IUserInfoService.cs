@@ -5,7 +5,7 @@ namespace LorraVan.Service
     /// <summary>
     /// 服务契约名称和命名空间
     /// </summary>
-     [ServiceContract(Namespace = "http://www.vendor.example/", Name = "IUserInfoService")]
+     [ServiceContract(Namespace = "http://www.office-services.example/", Name = "IUserInfoService")]
     public interface IUserInfoService
     {
         [OperationContract]

@@ -1,4 +1,8 @@
+using System;
+using System.IO;
+using LorraVan.Service;
 using SelleNo.UserLimit.DALFactory;
+using SelleNo.UserLimit.Models;
 using Xunit;
 
 namespace UserLimit.Tests
@@ -13,6 +17,38 @@ namespace UserLimit.Tests
             Assert.Equal("SelleNo.UserLimit.SQLServerDAL.RoleDAL", DataAccess.CreateRoleDAL().GetType().FullName);
             Assert.Equal("SelleNo.UserLimit.SQLServerDAL.FunctionDAL", DataAccess.CreateFunctionDAL().GetType().FullName);
             Assert.Equal("SelleNo.UserLimit.SQLServerDAL", DataAccess.CreateRoleDAL().GetType().Assembly.GetName().Name);
+            Assert.NotNull(new SelleNo.UserLimit.DAL.UserInfoDAL().GetUserInf("any"));
+        }
+
+        /// <summary>
+        /// OfficeDB is read once per application domain, so the other setting runs in a domain of its own.
+        /// </summary>
+        [Fact]
+        public void OfficeDbCanNameTheLorraVanOfficeAssembly()
+        {
+            AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
+            setup.ConfigurationFile = Path.GetTempFileName();
+            File.WriteAllText(setup.ConfigurationFile, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .Replace("SelleNo.UserLimit.SQLServerDAL", "LorraVan.Office.SQLServerDAL"));
+            AppDomain domain = AppDomain.CreateDomain("LorraVan.Office", null, setup);
+            try
+            {
+                domain.DoCallBack(InsertAndFindOperator);
+                Assert.Equal("LorraVan.Office.SQLServerDAL.OperatorDAL", domain.GetData("dal"));
+                Assert.Equal(7, domain.GetData("roleId"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void InsertAndFindOperator()
+        {
+            OperatorService service = new OperatorService();
+            service.Insert(new Operator { OperatorName = "office", Password = "pw", RoleId = 7, State = true });
+            AppDomain.CurrentDomain.SetData("dal", DataAccess.CreateOperatorDAL().GetType().FullName);
+            AppDomain.CurrentDomain.SetData("roleId", service.GetUserInfoByUserId("office").RoleId);
         }
     }
 }

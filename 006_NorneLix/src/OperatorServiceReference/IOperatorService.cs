@@ -8,24 +8,24 @@ namespace NorneLix.OperatorServiceReference {
     public interface IOperatorService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOperatorService/LoginIn", ReplyAction="http://tempuri.org/IOperatorService/LoginInResponse")]
-        bool LoginIn(string str1, string str2, ref LorraVan.Office.Models.Operator userInfo, ref string msg);
+        bool LoginIn(string str1, string str2, ref SelleNo.UserLimit.Models.Operator userInfo, ref string msg);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOperatorService/GetOperators", ReplyAction="http://tempuri.org/IOperatorService/GetOperatorsResponse")]
-        System.Collections.Generic.List<LorraVan.Office.Models.Operator> GetOperators();
+        System.Collections.Generic.List<SelleNo.UserLimit.Models.Operator> GetOperators();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOperatorService/Insert", ReplyAction="http://tempuri.org/IOperatorService/InsertResponse")]
-        int Insert(LorraVan.Office.Models.Operator ope);
+        int Insert(SelleNo.UserLimit.Models.Operator ope);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOperatorService/Delete", ReplyAction="http://tempuri.org/IOperatorService/DeleteResponse")]
         int Delete(int id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOperatorService/Modify", ReplyAction="http://tempuri.org/IOperatorService/ModifyResponse")]
-        int Modify(LorraVan.Office.Models.Operator ope);
+        int Modify(SelleNo.UserLimit.Models.Operator ope);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOperatorService/GetOperatorById", ReplyAction="http://tempuri.org/IOperatorService/GetOperatorByIdResponse")]
-        System.Collections.Generic.List<LorraVan.Office.Models.Operator> GetOperatorById(int id);
+        System.Collections.Generic.List<SelleNo.UserLimit.Models.Operator> GetOperatorById(int id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IOperatorService/GetUserInfoByUserId", ReplyAction="http://tempuri.org/IOperatorService/GetUserInfoByUserIdResponse")]
-        LorraVan.Office.Models.Operator GetUserInfoByUserId(string userId);
+        SelleNo.UserLimit.Models.Operator GetUserInfoByUserId(string userId);
     }
 }

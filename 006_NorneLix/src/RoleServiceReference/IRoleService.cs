@@ -8,7 +8,7 @@ namespace NorneLix.RoleServiceReference {
     public interface IRoleService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.office-services.example/IRoleService/AddRole", ReplyAction="http://www.office-services.example/IRoleService/AddRoleResponse")]
-        int AddRole(LorraVan.Office.Models.Role role);
+        int AddRole(SelleNo.UserLimit.Models.Role role);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.office-services.example/IRoleService/GetRoles", ReplyAction="http://www.office-services.example/IRoleService/GetRolesResponse")]
         System.Data.DataSet GetRoles();
@@ -17,16 +17,16 @@ namespace NorneLix.RoleServiceReference {
         int UpdateRoleDataSet(System.Data.DataSet ds, int tableIndex);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.office-services.example/IRoleService/Insert", ReplyAction="http://www.office-services.example/IRoleService/InsertResponse")]
-        int Insert(LorraVan.Office.Models.Role role);
+        int Insert(SelleNo.UserLimit.Models.Role role);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.office-services.example/IRoleService/Update", ReplyAction="http://www.office-services.example/IRoleService/UpdateResponse")]
-        int Update(LorraVan.Office.Models.Role role);
+        int Update(SelleNo.UserLimit.Models.Role role);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.office-services.example/IRoleService/Delete", ReplyAction="http://www.office-services.example/IRoleService/DeleteResponse")]
         int Delete(int roleId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.office-services.example/IRoleService/UpdateFunction", ReplyAction="http://www.office-services.example/IRoleService/UpdateFunctionResponse")]
-        int UpdateFunction(LorraVan.Office.Models.Role role);
+        int UpdateFunction(SelleNo.UserLimit.Models.Role role);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.office-services.example/IRoleService/GetFunctionById", ReplyAction="http://www.office-services.example/IRoleService/GetFunctionByIdResponse")]
         string GetFunctionById(int id);
