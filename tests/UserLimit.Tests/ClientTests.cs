@@ -4,7 +4,6 @@ using System.ServiceModel;
 using NorneLix.OperatorServiceReference;
 using NorneLix.RoleServiceReference;
 using NorneLix.UserInfoServiceReference;
-using SelleNo.UserLimit.DBUtility;
 using SelleNo.UserLimit.Models;
 using Xunit;
 
@@ -23,8 +22,7 @@ namespace UserLimit.Tests
         [Fact]
         public void StaffLoginReturnsTheUserAndMessageByRef()
         {
-            SqlHelper.ExecuteNonQuery(SqlHelper.GetConnSting(), CommandType.Text,
-                "INSERT INTO [T_UserInfo]([Id],[LoginId],[LoginPwd],[State],[DeptId],[PositionId]) VALUES(8,@LoginId,'pass',1,4,6)", new SqlParameter("@LoginId", "qian"));
+            ServiceTests.Sql("INSERT INTO [T_UserInfo]([Id],[LoginId],[LoginPwd],[State],[DeptId],[PositionId]) VALUES(8,@LoginId,'pass',1,4,6)", new SqlParameter("@LoginId", "qian"));
             IUserInfoService client = Channel<IUserInfoService>("UserInfoService");
             UserInfo user = null;
             string msg = "";

@@ -15,7 +15,7 @@ namespace UserLimit.Tests
     /// </summary>
     public class ServiceTests
     {
-        static void Sql(string sql, params SqlParameter[] pars)
+        internal static void Sql(string sql, params SqlParameter[] pars)
         {
             SqlHelper.ExecuteNonQuery(SqlHelper.GetConnSting(), CommandType.Text, sql, pars);
         }
