@@ -4,10 +4,14 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build LorraVan.sln
-db=$(mktemp -d)/UserLimit.db
-bash start.sh "$db" &
-trap "kill $!" EXIT
+work=$(mktemp -d)
+bash start.sh "$work/UserLimit.db" &
+trap "kill $!; rm -rf $work" EXIT
 for port in 11433 8731; do
     for i in $(seq 120); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.5; done
 done
-xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/*/bin/Debug/*.Tests.dll
+# The tests run in the runner's own application domain (-noappdomain): Mono can hang unloading a
+# domain that used SqlClient and WCF. So the runner runs from a copy whose config is the tests' config.
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$work"
+cp tests/UserLimit.Tests/bin/Debug/UserLimit.Tests.dll.config "$work/xunit.console.exe.config"
+xvfb-run -a mono "$work/xunit.console.exe" tests/*/bin/Debug/*.Tests.dll -noappdomain

@@ -22,25 +22,20 @@ namespace UserLimit.Tests
 
         /// <summary>
         /// OfficeDB is read once per application domain, so the other setting runs in a domain of its own.
+        /// The domain is left to end with the run: Mono can hang unloading a domain that used SqlClient.
         /// </summary>
         [Fact]
         public void OfficeDbCanNameTheLorraVanOfficeAssembly()
         {
-            AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
+            AppDomainSetup setup = new AppDomainSetup();
+            setup.ApplicationBase = Path.GetDirectoryName(typeof(DataAccessTests).Assembly.Location);
             setup.ConfigurationFile = Path.GetTempFileName();
             File.WriteAllText(setup.ConfigurationFile, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
                 .Replace("SelleNo.UserLimit.SQLServerDAL", "LorraVan.Office.SQLServerDAL"));
             AppDomain domain = AppDomain.CreateDomain("LorraVan.Office", null, setup);
-            try
-            {
-                domain.DoCallBack(InsertAndFindOperator);
-                Assert.Equal("LorraVan.Office.SQLServerDAL.OperatorDAL", domain.GetData("dal"));
-                Assert.Equal(7, domain.GetData("roleId"));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            domain.DoCallBack(InsertAndFindOperator);
+            Assert.Equal("LorraVan.Office.SQLServerDAL.OperatorDAL", domain.GetData("dal"));
+            Assert.Equal(7, domain.GetData("roleId"));
         }
 
         static void InsertAndFindOperator()
