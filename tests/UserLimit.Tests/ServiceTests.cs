@@ -142,6 +142,26 @@ namespace UserLimit.Tests
             Assert.Equal("4", RoleRow(saved, "added")["FunctionStr"]);
         }
 
+        internal static int AddRoleInSecondTable(string name)
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add("other");
+            ds.Tables.Add(new RoleService().GetRoles().Tables[0].Copy());
+            DataRow added = ds.Tables[1].NewRow();
+            added["Name"] = name;
+            added["Description"] = name;
+            added["FunctionStr"] = "1";
+            ds.Tables[1].Rows.Add(added);
+            return new RoleService().UpdateRoleDataSet(ds, 1);
+        }
+
+        [Fact]
+        public void UpdateRoleDataSetSavesTheTableAtTheGivenIndex()
+        {
+            Assert.Equal(1, AddRoleInSecondTable("second"));
+            Assert.NotNull(RoleRow(new RoleService().GetRoles(), "second"));
+        }
+
         [Fact]
         public void RolePermissionsFollowTheOperatorsRole()
         {

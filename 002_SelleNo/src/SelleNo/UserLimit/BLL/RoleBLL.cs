@@ -40,7 +40,7 @@ namespace SelleNo.UserLimit.BLL
         /// <returns></returns>
         public int UpdateRoleDataSet(DataSet ds, int tableIndex)
         {
-            return iroleDAL.UpdateRoleDataSet(ds, 0);
+            return iroleDAL.UpdateRoleDataSet(ds, tableIndex);
         }
 
         /// <summary>

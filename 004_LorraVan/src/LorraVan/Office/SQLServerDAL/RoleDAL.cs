@@ -70,8 +70,7 @@ namespace LorraVan.Office.SQLServerDAL
             //实例化删除时需要的对象
             SqlCommand deleteCmd = SqlHelper.CreateCommand(conn, "up_DeleteRole", "Id");
 
-            // Table index 0 is always passed; the tableIndex argument is not used.
-            return SqlHelper.UpdateDataset(insertCmd, deleteCmd, updateCmd, ds, 0);
+            return SqlHelper.UpdateDataset(insertCmd, deleteCmd, updateCmd, ds, tableIndex);
         }
 
         /// <summary>

@@ -68,9 +68,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             // Delete only needs the key column, so only Id is bound.
             SqlCommand DeleteCommand = SelleNo.UserLimit.DBUtility.SqlHelper.CreateCommand(SConn, "up_DeleteRole", new String[] { "Id" });
 
-            // The table index passed in is not used here; table 0 of the dataset is always the one
-            // written back.
-            int RowNum = SelleNo.UserLimit.DBUtility.SqlHelper.UpdateDataset(InsertCommand, DeleteCommand, UpdateCommand, ds, 0);
+            int RowNum = SelleNo.UserLimit.DBUtility.SqlHelper.UpdateDataset(InsertCommand, DeleteCommand, UpdateCommand, ds, tableIndex);
 
             return RowNum;
         }
