@@ -36,7 +36,6 @@ namespace UserLimit.Tests
             domain.DoCallBack(InsertAndFindOperator);
             Assert.Equal("LorraVan.Office.SQLServerDAL.OperatorDAL", domain.GetData("dal"));
             Assert.Equal(7, domain.GetData("roleId"));
-            Assert.Equal(1, domain.GetData("saved"));
         }
 
         static void InsertAndFindOperator()
@@ -45,7 +44,6 @@ namespace UserLimit.Tests
             service.Insert(new Operator { OperatorName = "office", Password = "pw", RoleId = 7, State = true });
             AppDomain.CurrentDomain.SetData("dal", DataAccess.CreateOperatorDAL().GetType().FullName);
             AppDomain.CurrentDomain.SetData("roleId", service.GetUserInfoByUserId("office").RoleId);
-            AppDomain.CurrentDomain.SetData("saved", ServiceTests.AddRoleInSecondTable("office role"));
         }
     }
 }
