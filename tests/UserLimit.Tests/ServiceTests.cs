@@ -147,11 +147,7 @@ namespace UserLimit.Tests
             DataSet ds = new DataSet();
             ds.Tables.Add("other");
             ds.Tables.Add(new RoleService().GetRoles().Tables[0].Copy());
-            DataRow added = ds.Tables[1].NewRow();
-            added["Name"] = name;
-            added["Description"] = name;
-            added["FunctionStr"] = "1";
-            ds.Tables[1].Rows.Add(added);
+            ds.Tables[1].Rows.Add(null, name, name, "1");
             return new RoleService().UpdateRoleDataSet(ds, 1);
         }
 
