@@ -4,9 +4,9 @@
 # new), and the WCF service host; both run under mono until this script is stopped.
 set -euo pipefail
 cd "$(dirname "$0")"
-mono stubs/SqlServer/bin/Debug/SqlServerStandIn.exe 11433 "${1:-UserLimit.db}" 004_LorraVan/src/UserLimit.sql &
+mono stubs/SqlServer/bin/Debug/SqlServerStandIn.exe 11433 "${1:-UserLimit.db}" SelleNo/UserLimit/UserLimit.sql &
 standin=$!
-mono 005_LorraVanService/host/bin/Debug/LorraVan.Service.Host.exe &
+mono LorraVan/Service/Host/bin/Debug/LorraVan.Service.Host.exe &
 host=$!
 trap 'kill $standin $host 2>/dev/null' EXIT
 trap 'exit 0' INT TERM

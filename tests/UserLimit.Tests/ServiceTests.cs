@@ -11,7 +11,7 @@ using Xunit;
 namespace UserLimit.Tests
 {
     /// <summary>
-    /// The data jobs through the part-005 service classes, against the SQL Server stand-in that test.sh starts.
+    /// The user, operator, role and function services, against the SQL Server stand-in that test.sh starts.
     /// </summary>
     public class ServiceTests
     {
