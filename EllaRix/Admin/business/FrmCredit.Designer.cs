@@ -1,1060 +1,964 @@
+using System;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+
 namespace EllaRix.Admin.business
 {
-    public partial class FrmCredit : DevComponents.DotNetBar.Office2007Form
+    public partial class FrmCredit : Office2007Form
     {
-        #region Windows 窗体设计器生成的代码
 
-        private void InitializeComponentPart3()
-        {
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle23 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle25 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle26 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle27 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.labelX280.Location = new System.Drawing.Point(326, 70);
-            this.labelX280.Name = "labelX280";
-            this.labelX280.Size = new System.Drawing.Size(75, 23);
-            this.labelX280.TabIndex = 175;
-            this.labelX280.Text = "制单日期：";
-            this.labelX280.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX281
-            // 
-            // 
-            // 
-            // 
-            this.labelX281.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX281.Location = new System.Drawing.Point(514, 68);
-            this.labelX281.Name = "labelX281";
-            this.labelX281.Size = new System.Drawing.Size(75, 23);
-            this.labelX281.TabIndex = 178;
-            this.labelX281.Text = "审核人：";
-            this.labelX281.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX282
-            // 
-            // 
-            // 
-            // 
-            this.labelX282.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX282.Location = new System.Drawing.Point(122, 70);
-            this.labelX282.Name = "labelX282";
-            this.labelX282.Size = new System.Drawing.Size(75, 23);
-            this.labelX282.TabIndex = 177;
-            this.labelX282.Text = "创单人：";
-            this.labelX282.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // dateTimePicker20
-            // 
-            this.dateTimePicker20.Location = new System.Drawing.Point(668, 15);
-            this.dateTimePicker20.Name = "dateTimePicker20";
-            this.dateTimePicker20.Size = new System.Drawing.Size(109, 21);
-            this.dateTimePicker20.TabIndex = 170;
-            // 
-            // dateTimePicker19
-            // 
-            this.dateTimePicker19.Location = new System.Drawing.Point(170, 15);
-            this.dateTimePicker19.Name = "dateTimePicker19";
-            this.dateTimePicker19.Size = new System.Drawing.Size(109, 21);
-            this.dateTimePicker19.TabIndex = 170;
-            // 
-            // labelX278
-            // 
-            // 
-            // 
-            // 
-            this.labelX278.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX278.Location = new System.Drawing.Point(812, 13);
-            this.labelX278.Name = "labelX278";
-            this.labelX278.Size = new System.Drawing.Size(74, 23);
-            this.labelX278.TabIndex = 169;
-            this.labelX278.Text = "结清状态：";
-            this.labelX278.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX277
-            // 
-            // 
-            // 
-            // 
-            this.labelX277.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX277.Location = new System.Drawing.Point(569, 17);
-            this.labelX277.Name = "labelX277";
-            this.labelX277.Size = new System.Drawing.Size(103, 23);
-            this.labelX277.TabIndex = 169;
-            this.labelX277.Text = "退保证金日期：";
-            this.labelX277.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX276
-            // 
-            // 
-            // 
-            // 
-            this.labelX276.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX276.Location = new System.Drawing.Point(296, 17);
-            this.labelX276.Name = "labelX276";
-            this.labelX276.Size = new System.Drawing.Size(103, 23);
-            this.labelX276.TabIndex = 169;
-            this.labelX276.Text = "退保证金：";
-            this.labelX276.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX275
-            // 
-            // 
-            // 
-            // 
-            this.labelX275.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX275.Location = new System.Drawing.Point(21, 17);
-            this.labelX275.Name = "labelX275";
-            this.labelX275.Size = new System.Drawing.Size(153, 23);
-            this.labelX275.TabIndex = 169;
-            this.labelX275.Text = "银行贷款实际还清日期：";
-            this.labelX275.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // textBoxX207
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX207.Border.Class = "TextBoxBorder";
-            this.textBoxX207.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX207.Location = new System.Drawing.Point(405, 17);
-            this.textBoxX207.Name = "textBoxX207";
-            this.textBoxX207.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX207.TabIndex = 174;
-            // 
-            // comboBoxEx27
-            // 
-            this.comboBoxEx27.DisplayMember = "Text";
-            this.comboBoxEx27.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.comboBoxEx27.FormattingEnabled = true;
-            this.comboBoxEx27.ItemHeight = 15;
-            this.comboBoxEx27.Location = new System.Drawing.Point(892, 13);
-            this.comboBoxEx27.Name = "comboBoxEx27";
-            this.comboBoxEx27.Size = new System.Drawing.Size(103, 21);
-            this.comboBoxEx27.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.comboBoxEx27.TabIndex = 3;
-            // 
-            // groupPanel11
-            // 
-            this.groupPanel11.CanvasColor = System.Drawing.SystemColors.Control;
-            this.groupPanel11.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.groupPanel11.Controls.Add(this.buttonX22);
-            this.groupPanel11.Controls.Add(this.textBoxX197);
-            this.groupPanel11.Controls.Add(this.buttonX23);
-            this.groupPanel11.Controls.Add(this.textBoxX204);
-            this.groupPanel11.Controls.Add(this.labelX271);
-            this.groupPanel11.Controls.Add(this.buttonX24);
-            this.groupPanel11.Controls.Add(this.labelX272);
-            this.groupPanel11.Controls.Add(this.labelX273);
-            this.groupPanel11.Controls.Add(this.labelX274);
-            this.groupPanel11.Controls.Add(this.textBoxX205);
-            this.groupPanel11.Controls.Add(this.textBoxX206);
-            this.groupPanel11.Controls.Add(this.dataGridViewX5);
-            this.groupPanel11.Controls.Add(this.dataGridViewX4);
-            this.groupPanel11.Controls.Add(this.comboBoxEx26);
-            this.groupPanel11.Controls.Add(this.textBoxX195);
-            this.groupPanel11.Controls.Add(this.textBoxX192);
-            this.groupPanel11.Controls.Add(this.textBoxX194);
-            this.groupPanel11.Controls.Add(this.textBoxX193);
-            this.groupPanel11.Controls.Add(this.textBoxX191);
-            this.groupPanel11.Controls.Add(this.textBoxX190);
-            this.groupPanel11.Controls.Add(this.textBoxX189);
-            this.groupPanel11.Controls.Add(this.labelX270);
-            this.groupPanel11.Controls.Add(this.labelX264);
-            this.groupPanel11.Controls.Add(this.labelX269);
-            this.groupPanel11.Controls.Add(this.labelX267);
-            this.groupPanel11.Controls.Add(this.labelX268);
-            this.groupPanel11.Controls.Add(this.labelX266);
-            this.groupPanel11.Controls.Add(this.labelX265);
-            this.groupPanel11.Controls.Add(this.labelX263);
-            this.groupPanel11.Controls.Add(this.checkBoxX7);
-            this.groupPanel11.Location = new System.Drawing.Point(13, 13);
-            this.groupPanel11.Name = "groupPanel11";
-            this.groupPanel11.Size = new System.Drawing.Size(1028, 414);
-            // 
-            // 
-            // 
-            this.groupPanel11.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
-            this.groupPanel11.Style.BackColorGradientAngle = 90;
-            this.groupPanel11.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            this.groupPanel11.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel11.Style.BorderBottomWidth = 1;
-            this.groupPanel11.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            this.groupPanel11.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel11.Style.BorderLeftWidth = 1;
-            this.groupPanel11.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel11.Style.BorderRightWidth = 1;
-            this.groupPanel11.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel11.Style.BorderTopWidth = 1;
-            this.groupPanel11.Style.CornerDiameter = 4;
-            this.groupPanel11.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
-            this.groupPanel11.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
-            this.groupPanel11.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            this.groupPanel11.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
-            this.groupPanel11.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.groupPanel11.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.groupPanel11.TabIndex = 0;
-            this.groupPanel11.Text = "逾期信息";
-            // 
-            // buttonX22
-            // 
-            this.buttonX22.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX22.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX22.Location = new System.Drawing.Point(750, 304);
-            this.buttonX22.Name = "buttonX22";
-            this.buttonX22.Size = new System.Drawing.Size(75, 23);
-            this.buttonX22.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX22.TabIndex = 176;
-            this.buttonX22.Text = "反审核";
-            // 
-            // textBoxX197
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX197.Border.Class = "TextBoxBorder";
-            this.textBoxX197.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX197.Location = new System.Drawing.Point(667, 217);
-            this.textBoxX197.Name = "textBoxX197";
-            this.textBoxX197.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX197.TabIndex = 175;
-            // 
-            // buttonX23
-            // 
-            this.buttonX23.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX23.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX23.Location = new System.Drawing.Point(668, 304);
-            this.buttonX23.Name = "buttonX23";
-            this.buttonX23.Size = new System.Drawing.Size(75, 23);
-            this.buttonX23.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX23.TabIndex = 177;
-            this.buttonX23.Text = "审核";
-            // 
-            // textBoxX204
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX204.Border.Class = "TextBoxBorder";
-            this.textBoxX204.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX204.Location = new System.Drawing.Point(667, 275);
-            this.textBoxX204.Name = "textBoxX204";
-            this.textBoxX204.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX204.TabIndex = 174;
-            // 
-            // labelX271
-            // 
-            // 
-            // 
-            // 
-            this.labelX271.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX271.Location = new System.Drawing.Point(585, 184);
-            this.labelX271.Name = "labelX271";
-            this.labelX271.Size = new System.Drawing.Size(75, 23);
-            this.labelX271.TabIndex = 170;
-            this.labelX271.Text = "创单人：";
-            this.labelX271.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // buttonX24
-            // 
-            this.buttonX24.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX24.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX24.Location = new System.Drawing.Point(585, 304);
-            this.buttonX24.Name = "buttonX24";
-            this.buttonX24.Size = new System.Drawing.Size(75, 23);
-            this.buttonX24.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX24.TabIndex = 178;
-            this.buttonX24.Text = "保存";
-            // 
-            // labelX272
-            // 
-            // 
-            // 
-            // 
-            this.labelX272.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX272.Location = new System.Drawing.Point(585, 246);
-            this.labelX272.Name = "labelX272";
-            this.labelX272.Size = new System.Drawing.Size(75, 23);
-            this.labelX272.TabIndex = 171;
-            this.labelX272.Text = "审核人：";
-            this.labelX272.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX273
-            // 
-            // 
-            // 
-            // 
-            this.labelX273.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX273.Location = new System.Drawing.Point(585, 217);
-            this.labelX273.Name = "labelX273";
-            this.labelX273.Size = new System.Drawing.Size(75, 23);
-            this.labelX273.TabIndex = 168;
-            this.labelX273.Text = "制单日期：";
-            this.labelX273.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX274
-            // 
-            // 
-            // 
-            // 
-            this.labelX274.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX274.Location = new System.Drawing.Point(585, 275);
-            this.labelX274.Name = "labelX274";
-            this.labelX274.Size = new System.Drawing.Size(75, 23);
-            this.labelX274.TabIndex = 169;
-            this.labelX274.Text = "审核日期：";
-            this.labelX274.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // textBoxX205
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX205.Border.Class = "TextBoxBorder";
-            this.textBoxX205.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX205.Location = new System.Drawing.Point(667, 184);
-            this.textBoxX205.Name = "textBoxX205";
-            this.textBoxX205.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX205.TabIndex = 172;
-            // 
-            // textBoxX206
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX206.Border.Class = "TextBoxBorder";
-            this.textBoxX206.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX206.Location = new System.Drawing.Point(667, 246);
-            this.textBoxX206.Name = "textBoxX206";
-            this.textBoxX206.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX206.TabIndex = 173;
-            // 
-            // dataGridViewX5
-            // 
-            this.dataGridViewX5.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle23.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle23.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            dataGridViewCellStyle23.ForeColor = System.Drawing.SystemColors.ControlText;
-            dataGridViewCellStyle23.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle23.SelectionForeColor = System.Drawing.SystemColors.ControlText;
-            dataGridViewCellStyle23.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataGridViewX5.DefaultCellStyle = dataGridViewCellStyle23;
-            this.dataGridViewX5.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
-            this.dataGridViewX5.Location = new System.Drawing.Point(30, 256);
-            this.dataGridViewX5.Name = "dataGridViewX5";
-            this.dataGridViewX5.RowTemplate.Height = 23;
-            this.dataGridViewX5.Size = new System.Drawing.Size(540, 116);
-            this.dataGridViewX5.TabIndex = 4;
-            // 
-            // dataGridViewX4
-            // 
-            this.dataGridViewX4.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle24.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle24.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            dataGridViewCellStyle24.ForeColor = System.Drawing.SystemColors.ControlText;
-            dataGridViewCellStyle24.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle24.SelectionForeColor = System.Drawing.SystemColors.ControlText;
-            dataGridViewCellStyle24.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataGridViewX4.DefaultCellStyle = dataGridViewCellStyle24;
-            this.dataGridViewX4.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
-            this.dataGridViewX4.Location = new System.Drawing.Point(30, 121);
-            this.dataGridViewX4.Name = "dataGridViewX4";
-            this.dataGridViewX4.RowTemplate.Height = 23;
-            this.dataGridViewX4.Size = new System.Drawing.Size(540, 116);
-            this.dataGridViewX4.TabIndex = 4;
-            // 
-            // comboBoxEx26
-            // 
-            this.comboBoxEx26.DisplayMember = "Text";
-            this.comboBoxEx26.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.comboBoxEx26.FormattingEnabled = true;
-            this.comboBoxEx26.ItemHeight = 15;
-            this.comboBoxEx26.Location = new System.Drawing.Point(774, 2);
-            this.comboBoxEx26.Name = "comboBoxEx26";
-            this.comboBoxEx26.Size = new System.Drawing.Size(103, 21);
-            this.comboBoxEx26.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.comboBoxEx26.TabIndex = 3;
-            // 
-            // textBoxX195
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX195.Border.Class = "TextBoxBorder";
-            this.textBoxX195.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX195.Location = new System.Drawing.Point(699, 78);
-            this.textBoxX195.Name = "textBoxX195";
-            this.textBoxX195.Size = new System.Drawing.Size(201, 21);
-            this.textBoxX195.TabIndex = 2;
-            // 
-            // textBoxX192
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX192.Border.Class = "TextBoxBorder";
-            this.textBoxX192.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX192.Location = new System.Drawing.Point(699, 40);
-            this.textBoxX192.Name = "textBoxX192";
-            this.textBoxX192.Size = new System.Drawing.Size(201, 21);
-            this.textBoxX192.TabIndex = 2;
-            // 
-            // textBoxX194
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX194.Border.Class = "TextBoxBorder";
-            this.textBoxX194.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX194.Location = new System.Drawing.Point(369, 78);
-            this.textBoxX194.Name = "textBoxX194";
-            this.textBoxX194.Size = new System.Drawing.Size(201, 21);
-            this.textBoxX194.TabIndex = 2;
-            // 
-            // textBoxX193
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX193.Border.Class = "TextBoxBorder";
-            this.textBoxX193.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX193.Location = new System.Drawing.Point(123, 81);
-            this.textBoxX193.Name = "textBoxX193";
-            this.textBoxX193.Size = new System.Drawing.Size(104, 21);
-            this.textBoxX193.TabIndex = 2;
-            // 
-            // textBoxX191
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX191.Border.Class = "TextBoxBorder";
-            this.textBoxX191.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX191.Location = new System.Drawing.Point(369, 40);
-            this.textBoxX191.Name = "textBoxX191";
-            this.textBoxX191.Size = new System.Drawing.Size(201, 21);
-            this.textBoxX191.TabIndex = 2;
-            // 
-            // textBoxX190
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX190.Border.Class = "TextBoxBorder";
-            this.textBoxX190.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX190.Location = new System.Drawing.Point(123, 43);
-            this.textBoxX190.Name = "textBoxX190";
-            this.textBoxX190.Size = new System.Drawing.Size(104, 21);
-            this.textBoxX190.TabIndex = 2;
-            // 
-            // textBoxX189
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX189.Border.Class = "TextBoxBorder";
-            this.textBoxX189.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX189.Location = new System.Drawing.Point(432, 2);
-            this.textBoxX189.Name = "textBoxX189";
-            this.textBoxX189.Size = new System.Drawing.Size(69, 21);
-            this.textBoxX189.TabIndex = 2;
-            // 
-            // labelX270
-            // 
-            // 
-            // 
-            // 
-            this.labelX270.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX270.Location = new System.Drawing.Point(591, 77);
-            this.labelX270.Name = "labelX270";
-            this.labelX270.Size = new System.Drawing.Size(102, 23);
-            this.labelX270.TabIndex = 1;
-            this.labelX270.Text = "最新还款卡号：";
-            // 
-            // labelX264
-            // 
-            // 
-            // 
-            // 
-            this.labelX264.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX264.Location = new System.Drawing.Point(682, 3);
-            this.labelX264.Name = "labelX264";
-            this.labelX264.Size = new System.Drawing.Size(75, 23);
-            this.labelX264.TabIndex = 1;
-            this.labelX264.Text = "逾期状态：";
-            // 
-            // labelX269
-            // 
-            // 
-            // 
-            // 
-            this.labelX269.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX269.Location = new System.Drawing.Point(276, 77);
-            this.labelX269.Name = "labelX269";
-            this.labelX269.Size = new System.Drawing.Size(87, 23);
-            this.labelX269.TabIndex = 1;
-            this.labelX269.Text = "最迟还款日：";
-            // 
-            // labelX267
-            // 
-            // 
-            // 
-            // 
-            this.labelX267.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX267.Location = new System.Drawing.Point(606, 39);
-            this.labelX267.Name = "labelX267";
-            this.labelX267.Size = new System.Drawing.Size(87, 23);
-            this.labelX267.TabIndex = 1;
-            this.labelX267.Text = "关联卡号：";
-            // 
-            // labelX268
-            // 
-            // 
-            // 
-            // 
-            this.labelX268.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX268.Location = new System.Drawing.Point(30, 80);
-            this.labelX268.Name = "labelX268";
-            this.labelX268.Size = new System.Drawing.Size(87, 23);
-            this.labelX268.TabIndex = 1;
-            this.labelX268.Text = "账单日：";
-            // 
-            // labelX266
-            // 
-            // 
-            // 
-            // 
-            this.labelX266.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX266.Location = new System.Drawing.Point(276, 39);
-            this.labelX266.Name = "labelX266";
-            this.labelX266.Size = new System.Drawing.Size(87, 23);
-            this.labelX266.TabIndex = 1;
-            this.labelX266.Text = "还款卡号：";
-            // 
-            // labelX265
-            // 
-            // 
-            // 
-            // 
-            this.labelX265.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX265.Location = new System.Drawing.Point(30, 42);
-            this.labelX265.Name = "labelX265";
-            this.labelX265.Size = new System.Drawing.Size(87, 23);
-            this.labelX265.TabIndex = 1;
-            this.labelX265.Text = "月还款(元)：";
-            // 
-            // labelX263
-            // 
-            // 
-            // 
-            // 
-            this.labelX263.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX263.Location = new System.Drawing.Point(350, 2);
-            this.labelX263.Name = "labelX263";
-            this.labelX263.Size = new System.Drawing.Size(75, 23);
-            this.labelX263.TabIndex = 1;
-            this.labelX263.Text = "逾期次数：";
-            // 
-            // checkBoxX7
-            // 
-            // 
-            // 
-            // 
-            this.checkBoxX7.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.checkBoxX7.Location = new System.Drawing.Point(30, 3);
-            this.checkBoxX7.Name = "checkBoxX7";
-            this.checkBoxX7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.checkBoxX7.Size = new System.Drawing.Size(100, 23);
-            this.checkBoxX7.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.checkBoxX7.TabIndex = 0;
-            this.checkBoxX7.Text = "逾期还款客户";
-            // 
-            // superTabItem11
-            // 
-            this.superTabItem11.AttachedControl = this.superTabControlPanel11;
-            this.superTabItem11.GlobalItem = false;
-            this.superTabItem11.Name = "superTabItem11";
-            this.superTabItem11.Text = "逾期与结算信息";
-            // 
-            // superTabControlPanel9
-            // 
-            this.superTabControlPanel9.Controls.Add(this.groupPanel10);
-            this.superTabControlPanel9.Controls.Add(this.groupPanel9);
-            this.superTabControlPanel9.Controls.Add(this.groupPanel8);
-            this.superTabControlPanel9.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.superTabControlPanel9.Location = new System.Drawing.Point(0, 28);
-            this.superTabControlPanel9.Name = "superTabControlPanel9";
-            this.superTabControlPanel9.Size = new System.Drawing.Size(1054, 674);
-            this.superTabControlPanel9.TabIndex = 0;
-            this.superTabControlPanel9.TabItem = this.superTabItem9;
-            // 
-            // groupPanel10
-            // 
-            this.groupPanel10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right));
-            this.groupPanel10.CanvasColor = System.Drawing.SystemColors.Control;
-            this.groupPanel10.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.groupPanel10.Controls.Add(this.dataGridViewX3);
-            this.groupPanel10.Controls.Add(this.buttonX18);
-            this.groupPanel10.Controls.Add(this.textBoxX186);
-            this.groupPanel10.Controls.Add(this.buttonX17);
-            this.groupPanel10.Controls.Add(this.textBoxX185);
-            this.groupPanel10.Controls.Add(this.labelX239);
-            this.groupPanel10.Controls.Add(this.buttonX16);
-            this.groupPanel10.Controls.Add(this.labelX240);
-            this.groupPanel10.Controls.Add(this.labelX243);
-            this.groupPanel10.Controls.Add(this.labelX242);
-            this.groupPanel10.Controls.Add(this.textBoxX182);
-            this.groupPanel10.Controls.Add(this.textBoxX183);
-            this.groupPanel10.Controls.Add(this.labelX241);
-            this.groupPanel10.Controls.Add(this.comboBoxEx24);
-            this.groupPanel10.Location = new System.Drawing.Point(14, 430);
-            this.groupPanel10.Name = "groupPanel10";
-            this.groupPanel10.Size = new System.Drawing.Size(1026, 227);
-            // 
-            // 
-            // 
-            this.groupPanel10.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
-            this.groupPanel10.Style.BackColorGradientAngle = 90;
-            this.groupPanel10.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            this.groupPanel10.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel10.Style.BorderBottomWidth = 1;
-            this.groupPanel10.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            this.groupPanel10.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel10.Style.BorderLeftWidth = 1;
-            this.groupPanel10.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel10.Style.BorderRightWidth = 1;
-            this.groupPanel10.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel10.Style.BorderTopWidth = 1;
-            this.groupPanel10.Style.CornerDiameter = 4;
-            this.groupPanel10.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
-            this.groupPanel10.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
-            this.groupPanel10.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            this.groupPanel10.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
-            this.groupPanel10.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.groupPanel10.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.groupPanel10.TabIndex = 0;
-            this.groupPanel10.Text = "收费通知单";
-            // 
-            // dataGridViewX3
-            // 
-            dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle25.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle25.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            dataGridViewCellStyle25.ForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle25.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle25.SelectionForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle25.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dataGridViewX3.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle25;
-            this.dataGridViewX3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle26.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle26.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            dataGridViewCellStyle26.ForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle26.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle26.SelectionForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle26.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataGridViewX3.DefaultCellStyle = dataGridViewCellStyle26;
-            this.dataGridViewX3.EnableHeadersVisualStyles = false;
-            this.dataGridViewX3.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
-            this.dataGridViewX3.Location = new System.Drawing.Point(289, 2);
-            this.dataGridViewX3.Name = "dataGridViewX3";
-            dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle27.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle27.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            dataGridViewCellStyle27.ForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle27.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle27.SelectionForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle27.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dataGridViewX3.RowHeadersDefaultCellStyle = dataGridViewCellStyle27;
-            this.dataGridViewX3.RowTemplate.Height = 23;
-            this.dataGridViewX3.Size = new System.Drawing.Size(729, 181);
-            this.dataGridViewX3.TabIndex = 168;
-            // 
-            // buttonX18
-            // 
-            this.buttonX18.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX18.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX18.Location = new System.Drawing.Point(179, 160);
-            this.buttonX18.Name = "buttonX18";
-            this.buttonX18.Size = new System.Drawing.Size(75, 23);
-            this.buttonX18.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX18.TabIndex = 165;
-            this.buttonX18.Text = "反审核";
-            // 
-            // textBoxX186
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX186.Border.Class = "TextBoxBorder";
-            this.textBoxX186.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX186.Location = new System.Drawing.Point(96, 73);
-            this.textBoxX186.Name = "textBoxX186";
-            this.textBoxX186.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX186.TabIndex = 164;
-            // 
-            // buttonX17
-            // 
-            this.buttonX17.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX17.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX17.Location = new System.Drawing.Point(97, 160);
-            this.buttonX17.Name = "buttonX17";
-            this.buttonX17.Size = new System.Drawing.Size(75, 23);
-            this.buttonX17.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX17.TabIndex = 166;
-            this.buttonX17.Text = "审核";
-            // 
-            // textBoxX185
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX185.Border.Class = "TextBoxBorder";
-            this.textBoxX185.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX185.Location = new System.Drawing.Point(96, 131);
-            this.textBoxX185.Name = "textBoxX185";
-            this.textBoxX185.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX185.TabIndex = 163;
-            // 
-            // labelX239
-            // 
-            // 
-            // 
-            // 
-            this.labelX239.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX239.Location = new System.Drawing.Point(14, 40);
-            this.labelX239.Name = "labelX239";
-            this.labelX239.Size = new System.Drawing.Size(75, 23);
-            this.labelX239.TabIndex = 159;
-            this.labelX239.Text = "创单人：";
-            this.labelX239.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // buttonX16
-            // 
-            this.buttonX16.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX16.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX16.Location = new System.Drawing.Point(14, 160);
-            this.buttonX16.Name = "buttonX16";
-            this.buttonX16.Size = new System.Drawing.Size(75, 23);
-            this.buttonX16.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX16.TabIndex = 167;
-            this.buttonX16.Text = "保存";
-            // 
-            // labelX240
-            // 
-            // 
-            // 
-            // 
-            this.labelX240.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX240.Location = new System.Drawing.Point(14, 102);
-            this.labelX240.Name = "labelX240";
-            this.labelX240.Size = new System.Drawing.Size(75, 23);
-            this.labelX240.TabIndex = 160;
-            this.labelX240.Text = "审核人：";
-            this.labelX240.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX243
-            // 
-            // 
-            // 
-            // 
-            this.labelX243.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX243.Location = new System.Drawing.Point(14, 73);
-            this.labelX243.Name = "labelX243";
-            this.labelX243.Size = new System.Drawing.Size(75, 23);
-            this.labelX243.TabIndex = 157;
-            this.labelX243.Text = "制单日期：";
-            this.labelX243.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX242
-            // 
-            // 
-            // 
-            // 
-            this.labelX242.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX242.Location = new System.Drawing.Point(14, 131);
-            this.labelX242.Name = "labelX242";
-            this.labelX242.Size = new System.Drawing.Size(75, 23);
-            this.labelX242.TabIndex = 158;
-            this.labelX242.Text = "审核日期：";
-            this.labelX242.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // textBoxX182
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX182.Border.Class = "TextBoxBorder";
-            this.textBoxX182.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX182.Location = new System.Drawing.Point(96, 40);
-            this.textBoxX182.Name = "textBoxX182";
-            this.textBoxX182.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX182.TabIndex = 161;
-            // 
-            // textBoxX183
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX183.Border.Class = "TextBoxBorder";
-            this.textBoxX183.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX183.Location = new System.Drawing.Point(96, 102);
-            this.textBoxX183.Name = "textBoxX183";
-            this.textBoxX183.Size = new System.Drawing.Size(158, 21);
-            this.textBoxX183.TabIndex = 162;
-            // 
-            // labelX241
-            // 
-            // 
-            // 
-            // 
-            this.labelX241.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX241.Location = new System.Drawing.Point(14, 3);
-            this.labelX241.Name = "labelX241";
-            this.labelX241.Size = new System.Drawing.Size(94, 23);
-            this.labelX241.TabIndex = 138;
-            this.labelX241.Text = "收费状态：";
-            this.labelX241.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // comboBoxEx24
-            // 
-            this.comboBoxEx24.DisplayMember = "Text";
-            this.comboBoxEx24.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.comboBoxEx24.FormattingEnabled = true;
-            this.comboBoxEx24.ItemHeight = 15;
-            this.comboBoxEx24.Location = new System.Drawing.Point(115, 2);
-            this.comboBoxEx24.Name = "comboBoxEx24";
-            this.comboBoxEx24.Size = new System.Drawing.Size(109, 21);
-            this.comboBoxEx24.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.comboBoxEx24.TabIndex = 143;
-            // 
-            // groupPanel9
-            // 
-            this.groupPanel9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right));
-            this.groupPanel9.CanvasColor = System.Drawing.SystemColors.Control;
-            this.groupPanel9.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.groupPanel9.Controls.Add(this.buttonX13);
-            this.groupPanel9.Controls.Add(this.buttonX14);
-            this.groupPanel9.Controls.Add(this.buttonX15);
-            this.groupPanel9.Controls.Add(this.textBoxX178);
-            this.groupPanel9.Controls.Add(this.textBoxX179);
-            this.groupPanel9.Controls.Add(this.textBoxX180);
-            this.groupPanel9.Controls.Add(this.textBoxX181);
-            this.groupPanel9.Controls.Add(this.labelX234);
-            this.groupPanel9.Controls.Add(this.labelX235);
-            this.groupPanel9.Controls.Add(this.labelX236);
-            this.groupPanel9.Controls.Add(this.labelX237);
-            this.groupPanel9.Controls.Add(this.labelX233);
-            this.groupPanel9.Controls.Add(this.labelX232);
-            this.groupPanel9.Controls.Add(this.dateTimePicker10);
-            this.groupPanel9.Controls.Add(this.comboBoxEx23);
-            this.groupPanel9.Controls.Add(this.textBoxX177);
-            this.groupPanel9.Controls.Add(this.labelX238);
-            this.groupPanel9.Location = new System.Drawing.Point(14, 272);
-            this.groupPanel9.Name = "groupPanel9";
-            this.groupPanel9.Size = new System.Drawing.Size(1026, 139);
-            // 
-            // 
-            // 
-            this.groupPanel9.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
-            this.groupPanel9.Style.BackColorGradientAngle = 90;
-            this.groupPanel9.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            this.groupPanel9.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel9.Style.BorderBottomWidth = 1;
-            this.groupPanel9.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            this.groupPanel9.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel9.Style.BorderLeftWidth = 1;
-            this.groupPanel9.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel9.Style.BorderRightWidth = 1;
-            this.groupPanel9.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.groupPanel9.Style.BorderTopWidth = 1;
-            this.groupPanel9.Style.CornerDiameter = 4;
-            this.groupPanel9.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
-            this.groupPanel9.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
-            this.groupPanel9.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            this.groupPanel9.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
-            this.groupPanel9.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.groupPanel9.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.groupPanel9.TabIndex = 0;
-            this.groupPanel9.Text = "银行放款信息";
-            // 
-            // buttonX13
-            // 
-            this.buttonX13.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX13.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX13.Location = new System.Drawing.Point(551, 80);
-            this.buttonX13.Name = "buttonX13";
-            this.buttonX13.Size = new System.Drawing.Size(75, 23);
-            this.buttonX13.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX13.TabIndex = 165;
-            this.buttonX13.Text = "反审核";
-            // 
-            // buttonX14
-            // 
-            this.buttonX14.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX14.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX14.Location = new System.Drawing.Point(454, 80);
-            this.buttonX14.Name = "buttonX14";
-            this.buttonX14.Size = new System.Drawing.Size(75, 23);
-            this.buttonX14.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX14.TabIndex = 166;
-            this.buttonX14.Text = "审核";
-            // 
-            // buttonX15
-            // 
-            this.buttonX15.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX15.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX15.Location = new System.Drawing.Point(356, 80);
-            this.buttonX15.Name = "buttonX15";
-            this.buttonX15.Size = new System.Drawing.Size(75, 23);
-            this.buttonX15.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX15.TabIndex = 167;
-            this.buttonX15.Text = "保存";
-            // 
-            // textBoxX178
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX178.Border.Class = "TextBoxBorder";
-            this.textBoxX178.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX178.Location = new System.Drawing.Point(799, 39);
-            this.textBoxX178.Name = "textBoxX178";
-            this.textBoxX178.Size = new System.Drawing.Size(100, 21);
-            this.textBoxX178.TabIndex = 163;
-            // 
-            // textBoxX179
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX179.Border.Class = "TextBoxBorder";
-            this.textBoxX179.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX179.Location = new System.Drawing.Point(407, 41);
-            this.textBoxX179.Name = "textBoxX179";
-            this.textBoxX179.Size = new System.Drawing.Size(100, 21);
-            this.textBoxX179.TabIndex = 164;
-            // 
-            // textBoxX180
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX180.Border.Class = "TextBoxBorder";
-            this.textBoxX180.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX180.Location = new System.Drawing.Point(595, 39);
-            this.textBoxX180.Name = "textBoxX180";
-            this.textBoxX180.Size = new System.Drawing.Size(100, 21);
-            this.textBoxX180.TabIndex = 162;
-            // 
-            // textBoxX181
-            // 
-            // 
-            // 
-            // 
-            this.textBoxX181.Border.Class = "TextBoxBorder";
-            this.textBoxX181.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.textBoxX181.Location = new System.Drawing.Point(203, 41);
-            this.textBoxX181.Name = "textBoxX181";
-            this.textBoxX181.Size = new System.Drawing.Size(100, 21);
-            this.textBoxX181.TabIndex = 161;
-            // 
-            // labelX234
-            // 
-            // 
-            // 
-            // 
-            this.labelX234.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX234.Location = new System.Drawing.Point(717, 39);
-            this.labelX234.Name = "labelX234";
-            this.labelX234.Size = new System.Drawing.Size(75, 23);
-            this.labelX234.TabIndex = 158;
-            this.labelX234.Text = "审核日期：";
-            this.labelX234.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX235
-            // 
-            // 
-            // 
-            // 
-            this.labelX235.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX235.Location = new System.Drawing.Point(325, 41);
-            this.labelX235.Name = "labelX235";
-            this.labelX235.Size = new System.Drawing.Size(75, 23);
-            this.labelX235.TabIndex = 157;
-            this.labelX235.Text = "制单日期：";
-            this.labelX235.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX236
-            // 
-            // 
-            // 
-            // 
-            this.labelX236.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX236.Location = new System.Drawing.Point(513, 39);
-            this.labelX236.Name = "labelX236";
-            this.labelX236.Size = new System.Drawing.Size(75, 23);
-            this.labelX236.TabIndex = 160;
-            this.labelX236.Text = "审核人：";
-            this.labelX236.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX237
-            // 
-            // 
-            // 
-            // 
-            this.labelX237.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX237.Location = new System.Drawing.Point(121, 41);
-            this.labelX237.Name = "labelX237";
-            this.labelX237.Size = new System.Drawing.Size(75, 23);
-            this.labelX237.TabIndex = 159;
-            this.labelX237.Text = "创单人：";
-            this.labelX237.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX233
-            // 
-            // 
-            // 
-            // 
-            this.labelX233.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX233.Location = new System.Drawing.Point(272, 3);
-            this.labelX233.Name = "labelX233";
-            this.labelX233.Size = new System.Drawing.Size(100, 23);
-            this.labelX233.TabIndex = 138;
-            this.labelX233.Text = "放款金额(万)：";
-            this.labelX233.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // labelX232
-            // 
-            // 
-            // 
-            // 
-            this.labelX232.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX232.Location = new System.Drawing.Point(8, 3);
-            this.labelX232.Name = "labelX232";
-            this.labelX232.Size = new System.Drawing.Size(100, 23);
-            this.labelX232.TabIndex = 138;
-            this.labelX232.Text = "银行放款日期：";
-            this.labelX232.TextAlignment = System.Drawing.StringAlignment.Far;
-            // 
-            // dateTimePicker10
-            // 
-            this.dateTimePicker10.Location = new System.Drawing.Point(114, 5);
-            this.dateTimePicker10.Name = "dateTimePicker10";
-            this.dateTimePicker10.Size = new System.Drawing.Size(118, 21);
-            this.dateTimePicker10.TabIndex = 142;
-            // 
-            // comboBoxEx23
-            // 
-            this.comboBoxEx23.DisplayMember = "Text";
-            this.comboBoxEx23.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.comboBoxEx23.FormattingEnabled = true;
-        }
-
-        #endregion
+		/// <summary>
+		/// Builds every control on the credit review form and wires the tab-change handler. The
+		/// work continues in the methods that lay out the tabs, InitializeCompensationAndCreditReviewTabs
+		/// through InitializeBuyerTabAndForm, called in order at the end. Every field those methods touch
+		/// must already be constructed by the statements in this method.
+		/// </summary>
+		private void InitializeComponent ()
+		{
+			// The resource manager reads the resources compiled for FrmCredit. Images are fetched
+			// from it by string key further down, so a key that is renamed or removed breaks
+			// nothing at build time. GetObject then returns null, and the button simply shows no
+			// image.
+			System.ComponentModel.ComponentResourceManager a = new System.ComponentModel.ComponentResourceManager (typeof (FrmCredit));
+			// All controls are created before any is configured, because the suspend and BeginInit
+			// calls and the property assignments below dereference these fields. A control whose
+			// creation line is removed or moved below its first use throws NullReferenceException
+			// when the form is built.
+			this.toolStrip1 = new System.Windows.Forms.ToolStrip ();
+			this.toolStripButton1 = new System.Windows.Forms.ToolStripButton ();
+			this.toolStripButton2 = new System.Windows.Forms.ToolStripButton ();
+			this.toolStripButton3 = new System.Windows.Forms.ToolStripButton ();
+			this.toolStripButton4 = new System.Windows.Forms.ToolStripButton ();
+			this.toolStripButton5 = new System.Windows.Forms.ToolStripButton ();
+			this.toolStripButton6 = new System.Windows.Forms.ToolStripButton ();
+			// The tab control gets thirteen panels and thirteen tab items. Each block below builds
+			// one panel's children and ends with a SuperTabItem. The numbers in the field names do
+			// not follow the order in which the tabs appear.
+			this.superTabControl1 = new DevComponents.DotNetBar.SuperTabControl ();
+			// Field numbers in this panel's block jump around, for example textBoxX216 before
+			// textBoxX212. Match controls by the references in the Controls.Add calls, not by
+			// numeric order.
+			this.superTabControlPanel12 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.buttonX28 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX29 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX216 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.buttonX30 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX217 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX218 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX219 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX288 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX289 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX290 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX291 = new DevComponents.DotNetBar.LabelX ();
+			// DataGridViewX implements ISupportInitialize, so it is put in BeginInit with the
+			// other grids. Its EndInit has to come after its columns and properties are set, or
+			// the grid stays in initialization state.
+			this.dataGridViewX6 = new DevComponents.DotNetBar.Controls.DataGridViewX ();
+			this.comboBoxEx28 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			// NumericUpDown is a plain Windows Forms control mixed in with the DotNetBar ones, and
+			// it also takes BeginInit. Unless Minimum and Maximum are changed from their defaults
+			// of 0 and 100, assigning a Value outside that range throws
+			// ArgumentOutOfRangeException.
+			this.numericUpDown1 = new System.Windows.Forms.NumericUpDown ();
+			this.textBoxX214 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX213 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX212 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX285 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX284 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX287 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX286 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX283 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem13 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel8 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.groupPanel7 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.buttonX9 = new DevComponents.DotNetBar.ButtonX ();
+			// Each DateTimePicker holds a value from the moment it is constructed, by default the
+			// current date and time. An untouched picker cannot be told apart from one the user
+			// set unless a check box or a separate flag marks it as entered.
+			this.dateTimePicker7 = new System.Windows.Forms.DateTimePicker ();
+			this.buttonX8 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX215 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.dateTimePicker6 = new System.Windows.Forms.DateTimePicker ();
+			this.buttonX7 = new DevComponents.DotNetBar.ButtonX ();
+			this.dateTimePicker5 = new System.Windows.Forms.DateTimePicker ();
+			this.labelX211 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX166 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX210 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX165 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX209 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX164 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.comboBoxEx20 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.labelX212 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX215 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX213 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX214 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX216 = new DevComponents.DotNetBar.LabelX ();
+			this.groupPanel6 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.buttonX6 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX5 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX4 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX163 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX161 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX162 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX160 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.richTextBoxEx7 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.richTextBoxEx6 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.comboBoxEx19 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.checkBoxX3 = new DevComponents.DotNetBar.Controls.CheckBoxX ();
+			this.checkBoxX2 = new DevComponents.DotNetBar.Controls.CheckBoxX ();
+			this.comboBoxEx18 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.labelX202 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX204 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX203 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX208 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX206 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX207 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX205 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX201 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem8 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel11 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.groupPanel12 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.buttonX25 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX26 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX27 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX208 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX209 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX210 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX211 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX279 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX280 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX281 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX282 = new DevComponents.DotNetBar.LabelX ();
+			this.dateTimePicker20 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker19 = new System.Windows.Forms.DateTimePicker ();
+			this.labelX278 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX277 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX276 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX275 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX207 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.comboBoxEx27 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.groupPanel11 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.buttonX22 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX197 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.buttonX23 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX204 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX271 = new DevComponents.DotNetBar.LabelX ();
+			this.buttonX24 = new DevComponents.DotNetBar.ButtonX ();
+			this.labelX272 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX273 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX274 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX205 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX206 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.dataGridViewX5 = new DevComponents.DotNetBar.Controls.DataGridViewX ();
+			this.dataGridViewX4 = new DevComponents.DotNetBar.Controls.DataGridViewX ();
+			this.comboBoxEx26 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.textBoxX195 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX192 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX194 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX193 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX191 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX190 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX189 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX270 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX264 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX269 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX267 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX268 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX266 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX265 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX263 = new DevComponents.DotNetBar.LabelX ();
+			this.checkBoxX7 = new DevComponents.DotNetBar.Controls.CheckBoxX ();
+			this.superTabItem11 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel9 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.groupPanel10 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.dataGridViewX3 = new DevComponents.DotNetBar.Controls.DataGridViewX ();
+			this.buttonX18 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX186 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.buttonX17 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX185 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX239 = new DevComponents.DotNetBar.LabelX ();
+			this.buttonX16 = new DevComponents.DotNetBar.ButtonX ();
+			this.labelX240 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX243 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX242 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX182 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX183 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX241 = new DevComponents.DotNetBar.LabelX ();
+			this.comboBoxEx24 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.groupPanel9 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.buttonX13 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX14 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX15 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX178 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX179 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX180 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX181 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX234 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX235 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX236 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX237 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX233 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX232 = new DevComponents.DotNetBar.LabelX ();
+			this.dateTimePicker10 = new System.Windows.Forms.DateTimePicker ();
+			this.comboBoxEx23 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.textBoxX177 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX238 = new DevComponents.DotNetBar.LabelX ();
+			this.groupPanel8 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.buttonX10 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX11 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX12 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX173 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX174 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX175 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX176 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX228 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX229 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX230 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX231 = new DevComponents.DotNetBar.LabelX ();
+			this.richTextBoxEx8 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.labelX227 = new DevComponents.DotNetBar.LabelX ();
+			this.comboBoxEx22 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx21 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.dateTimePicker9 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker8 = new System.Windows.Forms.DateTimePicker ();
+			this.checkBoxX6 = new DevComponents.DotNetBar.Controls.CheckBoxX ();
+			this.checkBoxX5 = new DevComponents.DotNetBar.Controls.CheckBoxX ();
+			this.checkBoxX4 = new DevComponents.DotNetBar.Controls.CheckBoxX ();
+			// PictureBox implements ISupportInitialize, so every picture box created here also
+			// appears in the BeginInit list and needs a matching EndInit.
+			this.pictureBox20 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox19 = new System.Windows.Forms.PictureBox ();
+			this.textBoxX172 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX170 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX171 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX169 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX168 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX167 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX226 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX223 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX219 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX218 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX222 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX225 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX221 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX224 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX220 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX217 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem9 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel7 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.groupPanel5 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.textBoxX159 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.buttonX3 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX152 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX158 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX153 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX157 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX154 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX200 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX193 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX199 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX194 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX198 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX195 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX156 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX155 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX197 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX196 = new DevComponents.DotNetBar.LabelX ();
+			this.groupPanel4 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.buttonX2 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX1 = new DevComponents.DotNetBar.ButtonX ();
+			this.dataGridViewX2 = new DevComponents.DotNetBar.Controls.DataGridViewX ();
+			this.superTabItem7 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel10 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.dateTimePicker18 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker16 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker14 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker12 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker17 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker15 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker13 = new System.Windows.Forms.DateTimePicker ();
+			this.dateTimePicker11 = new System.Windows.Forms.DateTimePicker ();
+			this.comboBoxEx25 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.buttonX19 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX20 = new DevComponents.DotNetBar.ButtonX ();
+			this.buttonX21 = new DevComponents.DotNetBar.ButtonX ();
+			this.textBoxX200 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX201 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX202 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX203 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX258 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX259 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX260 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX261 = new DevComponents.DotNetBar.LabelX ();
+			this.pictureBox24 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox21 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox23 = new System.Windows.Forms.PictureBox ();
+			this.textBoxX188 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX187 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX184 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX262 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX196 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX249 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX198 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX254 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX246 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX248 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX199 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX245 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX250 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX251 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX252 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX247 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX253 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX244 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX255 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX256 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX257 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem10 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel6 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.dateTimePicker4 = new System.Windows.Forms.DateTimePicker ();
+			this.pictureBox16 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox17 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox18 = new System.Windows.Forms.PictureBox ();
+			this.comboBoxEx13 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx14 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx15 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx16 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx17 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.textBoxX122 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX123 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX124 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX125 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX126 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX127 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX128 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX129 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX130 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX131 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX132 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX133 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX134 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX135 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX136 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX137 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX138 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX157 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX158 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX159 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX160 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX161 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX162 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX163 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX164 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX165 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX166 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX167 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX168 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX169 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX170 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX171 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX172 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX173 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX174 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX175 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX176 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX177 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX178 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX179 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX139 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX180 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX151 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX140 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX141 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX142 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX143 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX144 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX145 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX146 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX147 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX148 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX149 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX192 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX150 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX181 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX182 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX183 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX184 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX185 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX186 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX187 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX188 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX189 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX190 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX191 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem6 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel5 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.dateTimePicker3 = new System.Windows.Forms.DateTimePicker ();
+			this.pictureBox14 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox15 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox13 = new System.Windows.Forms.PictureBox ();
+			this.comboBoxEx12 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx9 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx11 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx10 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx8 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.textBoxX97 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX107 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX113 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX103 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX105 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX100 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX116 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX91 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX104 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX109 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX101 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX111 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX121 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX117 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX115 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX120 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX79 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX128 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX129 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX139 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX148 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX135 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX137 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX142 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX133 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX146 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX151 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX124 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX136 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX141 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX132 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX150 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX156 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX125 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX144 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX127 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX153 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX149 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX155 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX123 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX96 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX126 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX106 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX112 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX99 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX102 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX108 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX110 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX98 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX118 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX114 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX119 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX77 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX138 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX145 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX131 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX134 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX140 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX143 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX130 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX152 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX147 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX154 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX122 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem5 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel4 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.comboBoxEx7 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx6 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx5 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.richTextBoxEx5 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.labelX121 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX95 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX94 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX92 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX120 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX119 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX117 = new DevComponents.DotNetBar.LabelX ();
+			this.pictureBox12 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox10 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox9 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox11 = new System.Windows.Forms.PictureBox ();
+			this.textBoxX93 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX78 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX80 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX81 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX82 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX83 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX84 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX85 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX86 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX87 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX88 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX118 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX89 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX116 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX102 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX90 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX103 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX104 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX105 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX106 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX107 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX108 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX109 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX110 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX111 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX112 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX113 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX114 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX115 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem4 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel3 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.pictureBox6 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox5 = new System.Windows.Forms.PictureBox ();
+			this.textBoxX72 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX67 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX76 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX71 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX66 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX75 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX70 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX65 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX74 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX69 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX64 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX73 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX68 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX97 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX63 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX101 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX96 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX92 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX100 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX95 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX99 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX91 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX94 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX98 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX90 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX93 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX89 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX88 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem3 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel2 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.richTextBoxEx4 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.textBoxX60 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX61 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX43 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX55 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX57 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX42 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX56 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX58 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX62 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX54 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX40 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX44 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX59 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX85 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX67 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX83 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX80 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX79 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX81 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX66 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX82 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX86 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX70 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX68 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX63 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX84 = new DevComponents.DotNetBar.LabelX ();
+			this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker ();
+			this.pictureBox8 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox7 = new System.Windows.Forms.PictureBox ();
+			this.textBoxX49 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX47 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX45 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX48 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX52 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX50 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX51 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX53 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX39 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX46 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX77 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX75 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX76 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX87 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX71 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX73 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX78 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX65 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX69 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX74 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX64 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX72 = new DevComponents.DotNetBar.LabelX ();
+			this.superTabItem2 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel13 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			this.labelX22 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX20 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX21 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX19 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX17 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX18 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX17 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX14 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX19 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX16 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX16 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX13 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX18 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX15 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX15 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX12 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.groupPanel3 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.richTextBoxEx3 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.richTextBoxEx2 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.richTextBoxEx1 = new DevComponents.DotNetBar.Controls.RichTextBoxEx ();
+			this.checkBoxX1 = new DevComponents.DotNetBar.Controls.CheckBoxX ();
+			this.labelX9 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX7 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX12 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX11 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX10 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX14 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX13 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX8 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX5 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX6 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX9 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX11 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX4 = new DevComponents.DotNetBar.LabelX ();
+			this.textBoxX10 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX7 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX8 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX5 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX6 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX3 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.groupPanel2 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.textBoxX4 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX2 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX1 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX3 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX2 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX1 = new DevComponents.DotNetBar.LabelX ();
+			this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel ();
+			this.dataGridViewX1 = new DevComponents.DotNetBar.Controls.DataGridViewX ();
+			this.superTabItem12 = new DevComponents.DotNetBar.SuperTabItem ();
+			this.superTabControlPanel1 = new DevComponents.DotNetBar.SuperTabControlPanel ();
+			// This panel mixes plain ComboBox controls with ComboBoxEx. Code that reads the
+			// selection has to handle both types; they do not share a DotNetBar base class.
+			this.comboBox2 = new System.Windows.Forms.ComboBox ();
+			this.comboBox5 = new System.Windows.Forms.ComboBox ();
+			this.comboBox3 = new System.Windows.Forms.ComboBox ();
+			this.comboBox4 = new System.Windows.Forms.ComboBox ();
+			this.comboBox1 = new System.Windows.Forms.ComboBox ();
+			this.pictureBox2 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox4 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox3 = new System.Windows.Forms.PictureBox ();
+			this.pictureBox1 = new System.Windows.Forms.PictureBox ();
+			this.maskedTextBoxAdv8 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.maskedTextBoxAdv7 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.maskedTextBoxAdv6 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.maskedTextBoxAdv5 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.maskedTextBoxAdv4 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.maskedTextBoxAdv3 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.maskedTextBoxAdv2 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.maskedTextBoxAdv1 = new DevComponents.DotNetBar.Controls.MaskedTextBoxAdv ();
+			this.comboBoxEx2 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx4 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx3 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.comboBoxEx1 = new DevComponents.DotNetBar.Controls.ComboBoxEx ();
+			this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker ();
+			// The two radio buttons exclude each other only while they sit in the same parent
+			// container. Moving one into another panel or group would let both be checked at once.
+			this.radioButton2 = new System.Windows.Forms.RadioButton ();
+			this.radioButton1 = new System.Windows.Forms.RadioButton ();
+			this.textBoxX22 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX21 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX25 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX29 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX41 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX35 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX32 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX34 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX38 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX33 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX31 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX37 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX36 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX30 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX28 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX27 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX26 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX24 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX23 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.textBoxX20 = new DevComponents.DotNetBar.Controls.TextBoxX ();
+			this.labelX27 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX41 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX47 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX40 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX45 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX43 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX26 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX38 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX36 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX55 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX25 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX62 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX51 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX34 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX61 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX54 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX31 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX60 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX50 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX29 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX24 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX46 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX39 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX44 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX42 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX32 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX37 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX59 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX53 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX35 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX58 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX49 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX28 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX57 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX52 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX56 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX33 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX48 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX30 = new DevComponents.DotNetBar.LabelX ();
+			this.labelX23 = new DevComponents.DotNetBar.LabelX ();
+			// superTabItem1 is the last control created. Everything after this configures existing
+			// objects.
+			this.superTabItem1 = new DevComponents.DotNetBar.SuperTabItem ();
+			// Layout is suspended from here, and every grid, picture box and the numeric box is
+			// put in BeginInit. Each suspended control needs a ResumeLayout, and each BeginInit an
+			// EndInit, after its properties are set. Otherwise layout and initialization-dependent
+			// behaviour never resume for that control.
+			this.toolStrip1.SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.superTabControl1)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControl1).SuspendLayout ();
+			((System.Windows.Forms.Control)this.superTabControlPanel12).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX6)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel8).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel7).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel6).SuspendLayout ();
+			((System.Windows.Forms.Control)this.superTabControlPanel11).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel12).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel11).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX5)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX4)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel9).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel10).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX3)).BeginInit ();
+			((System.Windows.Forms.Control)this.groupPanel9).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel8).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox20)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox19)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel7).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel5).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel4).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX2)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel10).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox24)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox21)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox23)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel6).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel5).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel4).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel3).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel2).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel13).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel3).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel2).SuspendLayout ();
+			((System.Windows.Forms.Control)this.groupPanel1).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX1)).BeginInit ();
+			((System.Windows.Forms.Control)this.superTabControlPanel1).SuspendLayout ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit ();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit ();
+			((System.Windows.Forms.Control)this).SuspendLayout ();
+			// The order of this array is the left-to-right order of the buttons on the strip:
+			// save, submit, interview, swap, copy, exit. Click handlers are attached by reference,
+			// so reordering here moves buttons without changing what they do.
+			this.toolStrip1.Items.AddRange (new System.Windows.Forms.ToolStripItem[] {
+				this.toolStripButton1, this.toolStripButton2, this.toolStripButton3, this.toolStripButton4, this.toolStripButton5, this.toolStripButton6
+			});
+			// A ToolStrip docks to the top by default, so this location and width are overridden
+			// by docking. The 25 px height is what the tab control's top edge is placed against.
+			this.toolStrip1.Location = new System.Drawing.Point (0, 0);
+			this.toolStrip1.Name = "toolStrip1";
+			// System rendering draws the strip with system colours instead of the renderer shared
+			// through ToolStripManager. Other strips in the application may therefore look
+			// different from this one.
+			this.toolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+			this.toolStrip1.Size = new System.Drawing.Size (1078, 25);
+			this.toolStrip1.TabIndex = 0;
+			this.toolStrip1.Text = "toolStrip1";
+			// The save and submit icons come from the strongly typed project resources. Renaming
+			// either resource fails at build time, unlike the string-keyed images used for the
+			// other buttons.
+			this.toolStripButton1.Image = EllaRix.Properties.Resources.document_save;
+			// Pixels of exactly this colour in the icon are drawn transparent. An icon that uses
+			// magenta as a real colour would show holes.
+			this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.toolStripButton1.Name = "toolStripButton1";
+			// ToolStripItem.AutoSize defaults to true, so these sizes are recomputed from text and
+			// image when the strip lays out. Editing the numbers here has no lasting effect unless
+			// AutoSize is turned off.
+			this.toolStripButton1.Size = new System.Drawing.Size (49, 22);
+			this.toolStripButton1.Text = "保存";
+			this.toolStripButton2.Image = EllaRix.Properties.Resources.submit;
+			this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.toolStripButton2.Name = "toolStripButton2";
+			this.toolStripButton2.Size = new System.Drawing.Size (49, 22);
+			this.toolStripButton2.Text = "提交";
+			// With DisplayStyle set to Text, the image loaded on the next line is never drawn. It
+			// is still fetched from resources, so a missing key costs nothing visible.
+			this.toolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+			this.toolStripButton3.Image = (System.Drawing.Image)a.GetObject ("toolStripButton3.Image");
+			this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.toolStripButton3.Name = "toolStripButton3";
+			// The text-only buttons are narrower than save and submit, 33 px against 49 px,
+			// because no image area is reserved.
+			this.toolStripButton3.Size = new System.Drawing.Size (33, 22);
+			this.toolStripButton3.Text = "面签";
+			this.toolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+			this.toolStripButton4.Image = (System.Drawing.Image)a.GetObject ("toolStripButton4.Image");
+			this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.toolStripButton4.Name = "toolStripButton4";
+			this.toolStripButton4.Size = new System.Drawing.Size (33, 22);
+			this.toolStripButton4.Text = "对调";
+			this.toolStripButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+			this.toolStripButton5.Image = (System.Drawing.Image)a.GetObject ("toolStripButton5.Image");
+			this.toolStripButton5.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.toolStripButton5.Name = "toolStripButton5";
+			this.toolStripButton5.Size = new System.Drawing.Size (33, 22);
+			this.toolStripButton5.Text = "复制";
+			this.toolStripButton6.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+			this.toolStripButton6.Image = (System.Drawing.Image)a.GetObject ("toolStripButton6.Image");
+			this.toolStripButton6.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.toolStripButton6.Name = "toolStripButton6";
+			this.toolStripButton6.Size = new System.Drawing.Size (33, 22);
+			this.toolStripButton6.Text = "退出";
+			// Anchored on all four sides, the tab control keeps fixed gaps to every form edge and
+			// grows or shrinks with the window.
+			this.superTabControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.superTabControl1.ControlBox.CloseBox.Name = "";
+			this.superTabControl1.ControlBox.MenuBox.Name = "";
+			this.superTabControl1.ControlBox.Name = "";
+			// The menu box is listed before the close box, which sets their order inside the tab
+			// control's control box.
+			this.superTabControl1.ControlBox.SubItems.AddRange (new DevComponents.DotNetBar.BaseItem[] {
+				this.superTabControl1.ControlBox.MenuBox, this.superTabControl1.ControlBox.CloseBox
+			});
+			// The order of Controls.Add only parents the panels and sets their z-order, earlier
+			// ones in front. The order of the tabs on screen comes from Tabs.AddRange further
+			// down, so the two lists differ without harm.
+			this.superTabControl1.Controls.Add (this.superTabControlPanel5);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel6);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel7);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel8);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel9);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel10);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel13);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel12);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel11);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel4);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel3);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel2);
+			this.superTabControl1.Controls.Add (this.superTabControlPanel1);
+			// The tab control sits 3 px below the 25 px tool strip, at y = 28. With a 12 px left
+			// offset and width 1054, its right edge is at 1066, leaving 12 px before x = 1078, the
+			// width given to the tool strip. Keep these in step if the strip height or form width
+			// changes.
+			this.superTabControl1.Location = new System.Drawing.Point (12, 28);
+			this.superTabControl1.Name = "superTabControl1";
+			// Users can drag tabs into a new order at run time. Code that finds a tab should hold
+			// the SuperTabItem reference, not rely on its position index.
+			this.superTabControl1.ReorderTabsEnabled = true;
+			// The selected tab uses the same face and 9 pt size as the other tabs, shown in bold,
+			// so selecting a tab changes only weight, not width by size.
+			this.superTabControl1.SelectedTabFont = new System.Drawing.Font ("宋体", 9F, System.Drawing.FontStyle.Bold);
+			// Index 10 refers to the eleventh entry in the Tabs list below. Given that list's
+			// order, that is superTabItem10, so the form opens on that tab rather than the first
+			// one.
+			this.superTabControl1.SelectedTabIndex = 10;
+			this.superTabControl1.Size = new System.Drawing.Size (1054, 702);
+			// The last Font argument is the GDI character set. It affects only which glyph set the
+			// named face maps to and does not change the point size.
+			this.superTabControl1.TabFont = new System.Drawing.Font ("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.superTabControl1.TabIndex = 1;
+			// This array fixes the left-to-right order of tabs on screen. superTabItem12 comes
+			// first and superTabItem13 last, so tab order does not follow the field numbers.
+			// SelectedTabIndex above counts positions in this list.
+			this.superTabControl1.Tabs.AddRange (new DevComponents.DotNetBar.BaseItem[] {
+				this.superTabItem12, this.superTabItem1, this.superTabItem2, this.superTabItem3, this.superTabItem4, this.superTabItem5, this.superTabItem6, this.superTabItem7, this.superTabItem8, this.superTabItem9, this.superTabItem10, this.superTabItem11, this.superTabItem13
+			});
+			this.superTabControl1.Text = "征审及资料送银行信息";
+			// The handler is attached after SelectedTabIndex is set, so the initial selection does
+			// not reach it. Moving this subscription above the index assignment could run the
+			// handler while later parts have not yet configured the panels.
+			this.superTabControl1.SelectedTabChanged += new System.EventHandler<DevComponents.DotNetBar.SuperTabStripSelectedTabChangedEventArgs> (this.superTabControl1_SelectedTabChanged);
+			// 
+			// superTabControlPanel12
+			// 
+			this.superTabControlPanel12.Controls.Add (this.buttonX28);
+			// These children are added before the tab methods run. The order sets z-order within
+			// the panel, with earlier entries drawn above later ones where they overlap.
+			this.superTabControlPanel12.Controls.Add (this.buttonX29);
+			this.superTabControlPanel12.Controls.Add (this.textBoxX216);
+			this.superTabControlPanel12.Controls.Add (this.buttonX30);
+			this.superTabControlPanel12.Controls.Add (this.textBoxX217);
+			this.superTabControlPanel12.Controls.Add (this.textBoxX218);
+			this.superTabControlPanel12.Controls.Add (this.textBoxX219);
+			this.superTabControlPanel12.Controls.Add (this.labelX288);
+			this.superTabControlPanel12.Controls.Add (this.labelX289);
+			this.superTabControlPanel12.Controls.Add (this.labelX290);
+			this.superTabControlPanel12.Controls.Add (this.labelX291);
+			this.superTabControlPanel12.Controls.Add (this.dataGridViewX6);
+			this.superTabControlPanel12.Controls.Add (this.comboBoxEx28);
+			this.superTabControlPanel12.Controls.Add (this.numericUpDown1);
+			// The tab methods continue configuring the controls created above. They run after the
+			// suspend and BeginInit calls, so they can set properties on any of those controls.
+			// Their order must stay as it is, since a later method may assume settings from an
+			// earlier one.
+			this.InitializeCompensationAndCreditReviewTabs ();
+			this.InitializeSettlementAndPaymentTabs ();
+			this.InitializePaymentAndInsuranceTabs ();
+			this.InitializeMortgageAndGuarantorTabs ();
+			this.InitializeGuarantorAndCoBorrowerTabs ();
+			this.InitializeVehicleAndSpouseTabs ();
+			this.InitializeFamilyAndBasicInfoTabs ();
+			this.InitializeBasicInfoAndBuyerTabs ();
+			this.InitializeBuyerTabAndForm ();
+		}
     }
 }

@@ -2,7 +2,7 @@ namespace EllaRix.Admin.business
 {
     partial class FrmCredit
     {
-        private void InitializeComponentPart4()
+        private void InitializePaymentAndInsuranceTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -8,7 +8,7 @@ namespace EllaRix.Admin.business
 {
     public partial class FrmCredit : Office2007Form
     {
-        private void InitializeComponentPart10()
+        private void InitializeBuyerTabAndForm()
         {
             labelX50.Size = new System.Drawing.Size(75, 23);
             labelX50.TabIndex = 0;

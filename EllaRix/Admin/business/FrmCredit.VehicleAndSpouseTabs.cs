@@ -10,7 +10,7 @@ namespace EllaRix.Admin.business
         /// <summary>
         /// Lays out the vehicle and spouse tabs; each tab item displays its AttachedControl panel.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeVehicleAndSpouseTabs()
         {
             this.labelX140.TabIndex = 0;
             this.labelX140.Text = "职务：";

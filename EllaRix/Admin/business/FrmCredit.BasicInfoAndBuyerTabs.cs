@@ -5,9 +5,9 @@ namespace EllaRix.Admin.business
         /// <summary>
         /// Finishes the first two tabs: groupPanel2 and groupPanel1 of superTabControlPanel13, the
         /// tab superTabItem12, and the controls of superTabControlPanel1 (购车人). The captions of
-        /// that panel's labels are set in InitializeComponentPart10.
+        /// that panel's labels are set in InitializeBuyerTabAndForm.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeBasicInfoAndBuyerTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -5,7 +5,7 @@ namespace EllaRix.Admin.business
         /// <summary>
         /// Lays out the mortgage tab's controls, then populates superTabControlPanel6.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeMortgageAndGuarantorTabs()
         {
             this.superTabControlPanel10.Location = new System.Drawing.Point(0, 28);
             this.superTabControlPanel10.Name = "superTabControlPanel10";

@@ -9,7 +9,7 @@ namespace EllaRix.Admin.business
 
     public partial class FrmCredit : Office2007Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeGuarantorAndCoBorrowerTabs()
         {
             this.labelX179.Text = "身份证号：";
             this.labelX179.TextAlignment = StringAlignment.Far;

@@ -2,7 +2,7 @@ namespace EllaRix.Admin.business
 {
     partial class FrmCredit
     {
-        private void InitializeComponentPart8()
+        private void InitializeFamilyAndBasicInfoTabs()
         {
             this.superTabControlPanel2.Controls.Add(this.labelX87);
             this.superTabControlPanel2.Controls.Add(this.labelX71);

@@ -10,7 +10,7 @@ namespace EllaRix.Admin.business
         /// Lays out the compensation, credit-review and settlement tabs; every control must already
         /// exist.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeCompensationAndCreditReviewTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.superTabControlPanel12.Controls.Add(this.textBoxX214);
