@@ -19,7 +19,7 @@ namespace EllaRix.Admin.business
 			// from it by string key further down, so a key that is renamed or removed breaks
 			// nothing at build time. GetObject then returns null, and the button simply shows no
 			// image.
-			System.ComponentModel.ComponentResourceManager a = new System.ComponentModel.ComponentResourceManager (typeof (FrmCredit));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager (typeof (FrmCredit));
 			// All controls are created before any is configured, because the suspend and BeginInit
 			// calls and the property assignments below dereference these fields. A control whose
 			// creation line is removed or moved below its first use throws NullReferenceException
@@ -748,63 +748,63 @@ namespace EllaRix.Admin.business
 			// behaviour never resume for that control.
 			this.toolStrip1.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.superTabControl1)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControl1).SuspendLayout ();
-			((System.Windows.Forms.Control)this.superTabControlPanel12).SuspendLayout ();
+			this.superTabControl1.SuspendLayout ();
+			this.superTabControlPanel12.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX6)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel8).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel7).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel6).SuspendLayout ();
-			((System.Windows.Forms.Control)this.superTabControlPanel11).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel12).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel11).SuspendLayout ();
+			this.superTabControlPanel8.SuspendLayout ();
+			this.groupPanel7.SuspendLayout ();
+			this.groupPanel6.SuspendLayout ();
+			this.superTabControlPanel11.SuspendLayout ();
+			this.groupPanel12.SuspendLayout ();
+			this.groupPanel11.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX5)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX4)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel9).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel10).SuspendLayout ();
+			this.superTabControlPanel9.SuspendLayout ();
+			this.groupPanel10.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX3)).BeginInit ();
-			((System.Windows.Forms.Control)this.groupPanel9).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel8).SuspendLayout ();
+			this.groupPanel9.SuspendLayout ();
+			this.groupPanel8.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox20)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox19)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel7).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel5).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel4).SuspendLayout ();
+			this.superTabControlPanel7.SuspendLayout ();
+			this.groupPanel5.SuspendLayout ();
+			this.groupPanel4.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX2)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel10).SuspendLayout ();
+			this.superTabControlPanel10.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox24)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox21)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox23)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel6).SuspendLayout ();
+			this.superTabControlPanel6.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel5).SuspendLayout ();
+			this.superTabControlPanel5.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel4).SuspendLayout ();
+			this.superTabControlPanel4.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel3).SuspendLayout ();
+			this.superTabControlPanel3.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel2).SuspendLayout ();
+			this.superTabControlPanel2.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel13).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel3).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel2).SuspendLayout ();
-			((System.Windows.Forms.Control)this.groupPanel1).SuspendLayout ();
+			this.superTabControlPanel13.SuspendLayout ();
+			this.groupPanel3.SuspendLayout ();
+			this.groupPanel2.SuspendLayout ();
+			this.groupPanel1.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewX1)).BeginInit ();
-			((System.Windows.Forms.Control)this.superTabControlPanel1).SuspendLayout ();
+			this.superTabControlPanel1.SuspendLayout ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit ();
-			((System.Windows.Forms.Control)this).SuspendLayout ();
+			this.SuspendLayout ();
 			// The order of this array is the left-to-right order of the buttons on the strip:
 			// save, submit, interview, swap, copy, exit. Click handlers are attached by reference,
 			// so reordering here moves buttons without changing what they do.
@@ -843,7 +843,7 @@ namespace EllaRix.Admin.business
 			// With DisplayStyle set to Text, the image loaded on the next line is never drawn. It
 			// is still fetched from resources, so a missing key costs nothing visible.
 			this.toolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-			this.toolStripButton3.Image = (System.Drawing.Image)a.GetObject ("toolStripButton3.Image");
+			this.toolStripButton3.Image = (System.Drawing.Image)resources.GetObject ("toolStripButton3.Image");
 			this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton3.Name = "toolStripButton3";
 			// The text-only buttons are narrower than save and submit, 33 px against 49 px,
@@ -851,19 +851,19 @@ namespace EllaRix.Admin.business
 			this.toolStripButton3.Size = new System.Drawing.Size (33, 22);
 			this.toolStripButton3.Text = "面签";
 			this.toolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-			this.toolStripButton4.Image = (System.Drawing.Image)a.GetObject ("toolStripButton4.Image");
+			this.toolStripButton4.Image = (System.Drawing.Image)resources.GetObject ("toolStripButton4.Image");
 			this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton4.Name = "toolStripButton4";
 			this.toolStripButton4.Size = new System.Drawing.Size (33, 22);
 			this.toolStripButton4.Text = "对调";
 			this.toolStripButton5.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-			this.toolStripButton5.Image = (System.Drawing.Image)a.GetObject ("toolStripButton5.Image");
+			this.toolStripButton5.Image = (System.Drawing.Image)resources.GetObject ("toolStripButton5.Image");
 			this.toolStripButton5.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton5.Name = "toolStripButton5";
 			this.toolStripButton5.Size = new System.Drawing.Size (33, 22);
 			this.toolStripButton5.Text = "复制";
 			this.toolStripButton6.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-			this.toolStripButton6.Image = (System.Drawing.Image)a.GetObject ("toolStripButton6.Image");
+			this.toolStripButton6.Image = (System.Drawing.Image)resources.GetObject ("toolStripButton6.Image");
 			this.toolStripButton6.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.toolStripButton6.Name = "toolStripButton6";
 			this.toolStripButton6.Size = new System.Drawing.Size (33, 22);
