@@ -7,7 +7,7 @@ namespace LorraVan.Service
 {
     public class FunctionService : IFunctionService
     {
-        FunctionBLL functonBll = new FunctionBLL();
+        FunctionBLL functionBll = new FunctionBLL();
         #region IFunctionService 成员
 
         /// <summary>
@@ -15,7 +15,7 @@ namespace LorraVan.Service
         /// </summary>
         public DataSet GetFunctions()
         {
-            return functonBll.GetFunctions();
+            return functionBll.GetFunctions();
         }
 
 
@@ -24,7 +24,7 @@ namespace LorraVan.Service
         /// </summary>
         public List<Function> GetFunctionByPId(int pid)
         {
-            return functonBll.GetFunctionByPId(pid);
+            return functionBll.GetFunctionByPId(pid);
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace LorraVan.Service
         /// </summary>
         public List<Function> GetTopFunction()
         {
-            return functonBll.GetTopFunction();
+            return functionBll.GetTopFunction();
         }
         #endregion
     }

@@ -52,8 +52,8 @@ namespace UserLimit.Tests
         public void RolesDataSetIsEditedAndSavedBack()
         {
             IRoleService client = Channel<IRoleService>("RoleService");
-            client.AddRole(new Role { Name = "wire-change", Descrition = "old", FunctionStr = "1" });
-            client.AddRole(new Role { Name = "wire-drop", Descrition = "old", FunctionStr = "1" });
+            client.AddRole(new Role { Name = "wire-change", Description = "old", FunctionStr = "1" });
+            client.AddRole(new Role { Name = "wire-drop", Description = "old", FunctionStr = "1" });
             DataSet ds = client.GetRoles();
             ServiceTests.RoleRow(ds, "wire-change")["FunctionStr"] = "1,2";
             ServiceTests.RoleRow(ds, "wire-drop").Delete();

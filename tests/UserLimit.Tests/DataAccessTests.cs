@@ -17,7 +17,7 @@ namespace UserLimit.Tests
             Assert.Equal("SelleNo.UserLimit.SQLServerDAL.RoleDAL", DataAccess.CreateRoleDAL().GetType().FullName);
             Assert.Equal("SelleNo.UserLimit.SQLServerDAL.FunctionDAL", DataAccess.CreateFunctionDAL().GetType().FullName);
             Assert.Equal("SelleNo.UserLimit.SQLServerDAL", DataAccess.CreateRoleDAL().GetType().Assembly.GetName().Name);
-            Assert.NotNull(new SelleNo.UserLimit.DAL.UserInfoDAL().GetUserInf("any"));
+            Assert.NotNull(new SelleNo.UserLimit.DAL.UserInfoDAL().GetUserInfo("any"));
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace UserLimit.Tests
     {
         internal static void Sql(string sql, params SqlParameter[] pars)
         {
-            SqlHelper.ExecuteNonQuery(SqlHelper.GetConnSting(), CommandType.Text, sql, pars);
+            SqlHelper.ExecuteNonQuery(SqlHelper.GetConnString(), CommandType.Text, sql, pars);
         }
 
         internal static DataRow RoleRow(DataSet ds, string name)
@@ -41,7 +41,7 @@ namespace UserLimit.Tests
 
             Assert.True(service.LoginIn("zhang", "secret", ref user, ref msg));
             Assert.Equal("7", user.Id);
-            Assert.Equal(3, user.PositinId);
+            Assert.Equal(3, user.PositionId);
 
             user = null;
             Assert.False(service.LoginIn("nobody", "secret", ref user, ref msg));
@@ -99,14 +99,14 @@ namespace UserLimit.Tests
         public void RoleManagement()
         {
             RoleService service = new RoleService();
-            Assert.Equal(1, service.AddRole(new Role { Name = "clerk", Descrition = "d1", FunctionStr = "1,2" }));
-            Assert.Equal(1, service.Insert(new Role { Name = "guest", Descrition = "d2" }));
+            Assert.Equal(1, service.AddRole(new Role { Name = "clerk", Description = "d1", FunctionStr = "1,2" }));
+            Assert.Equal(1, service.Insert(new Role { Name = "guest", Description = "d2" }));
             DataSet ds = service.GetRoles();
             Assert.Equal("1,2", RoleRow(ds, "clerk")["FunctionStr"]);
             Assert.Equal(System.DBNull.Value, RoleRow(ds, "guest")["FunctionStr"]);
 
             int guest = (int)RoleRow(ds, "guest")["Id"];
-            Assert.Equal(1, service.Update(new Role { Id = guest, Name = "visitor", Descrition = "d3", FunctionStr = "3" }));
+            Assert.Equal(1, service.Update(new Role { Id = guest, Name = "visitor", Description = "d3", FunctionStr = "3" }));
             DataRow visitor = RoleRow(service.GetRoles(), "visitor");
             Assert.Equal(guest, visitor["Id"]);
             Assert.Equal("d3", visitor["Description"]);
@@ -122,7 +122,7 @@ namespace UserLimit.Tests
             RoleService service = new RoleService();
             foreach (string name in new[] { "keep", "change", "drop" })
             {
-                service.AddRole(new Role { Name = name, Descrition = name, FunctionStr = "1" });
+                service.AddRole(new Role { Name = name, Description = name, FunctionStr = "1" });
             }
             DataSet ds = service.GetRoles();
             RoleRow(ds, "change")["Description"] = "changed";
@@ -162,7 +162,7 @@ namespace UserLimit.Tests
         public void RolePermissionsFollowTheOperatorsRole()
         {
             RoleService service = new RoleService();
-            service.AddRole(new Role { Name = "auditor", Descrition = "a", FunctionStr = "1" });
+            service.AddRole(new Role { Name = "auditor", Description = "a", FunctionStr = "1" });
             int roleId = (int)RoleRow(service.GetRoles(), "auditor")["Id"];
 
             Assert.Equal(1, service.UpdateFunction(new Role { Id = roleId, Name = "ignored", FunctionStr = "1,5,9" }));

@@ -7,7 +7,7 @@ namespace LorraVan.Office.DAL
         /// <summary>
         /// The key is never read; every call returns a new, non-null UserInfo.
         /// </summary>
-        public UserInfo GetUserInf(string key)
+        public UserInfo GetUserInfo(string key)
         {
             return new UserInfo();
         }

@@ -31,7 +31,7 @@ namespace LorraVan.Office.SQLServerDAL
 
             try
             {
-                using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.GetConnSting(),CommandType.Text,strSql,par))
+                using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.GetConnString(),CommandType.Text,strSql,par))
                 {
                     if (dr.Read())
                     {

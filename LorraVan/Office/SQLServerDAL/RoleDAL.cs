@@ -27,11 +27,11 @@ namespace LorraVan.Office.SQLServerDAL
 
             SqlParameter[] pars = { 
                 new SqlParameter("@RoleName",role.Name),
-                new SqlParameter("@Description",role.Descrition),
+                new SqlParameter("@Description",role.Description),
                 new SqlParameter("@FunctionStr",role.FunctionStr)
                                   };
 
-            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnSting(), CommandType.Text, strSql, pars);
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnString(), CommandType.Text, strSql, pars);
 
         }
 
@@ -45,7 +45,7 @@ namespace LorraVan.Office.SQLServerDAL
             // set back.
             string strSql = "SELECT [Id],[Name],[Description],[FunctionStr] FROM [T_Role]";
 
-            DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.GetConnSting(),CommandType.Text,strSql);
+            DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.GetConnString(),CommandType.Text,strSql);
 
             return ds;
         }
@@ -86,7 +86,7 @@ namespace LorraVan.Office.SQLServerDAL
 
             SqlParameter[] pars = { 
                 new SqlParameter("@Name",role.Name),
-                 new SqlParameter("@Description",role.Descrition)
+                 new SqlParameter("@Description",role.Description)
             };
 
             return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, strSql, pars);
@@ -107,7 +107,7 @@ namespace LorraVan.Office.SQLServerDAL
             SqlParameter[] pars = { 
                  new SqlParameter("@Id",role.Id),
                  new SqlParameter("@Name",role.Name),
-                 new SqlParameter("@Description",role.Descrition),
+                 new SqlParameter("@Description",role.Description),
                   new SqlParameter("@FunctionStr",role.FunctionStr)
             };
 

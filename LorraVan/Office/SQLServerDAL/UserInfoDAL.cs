@@ -25,7 +25,7 @@ namespace LorraVan.Office.SQLServerDAL
 
             try
             {
-                using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.GetConnSting(), CommandType.Text, strSql,par))
+                using (SqlDataReader dr = SqlHelper.ExecuteReader(SqlHelper.GetConnString(), CommandType.Text, strSql,par))
                 {
 
 
@@ -40,9 +40,7 @@ namespace LorraVan.Office.SQLServerDAL
                         info.LoginPwd = dr["LoginPwd"].ToString();
                         info.State = Convert.ToInt32(dr["State"]);
                         info.DeptId = Convert.ToInt32(dr["DeptId"]);
-                        // The database column is PositionId; the model property keeps the spelling
-                        // PositinId.
-                        info.PositinId = Convert.ToInt32(dr["PositionId"]);
+                        info.PositionId = Convert.ToInt32(dr["PositionId"]);
                     }
 
                     return info;

@@ -7,7 +7,7 @@ namespace SelleNo.UserLimit.DAL
         /// <summary>
         /// Never returns null; each call yields a fresh UserInfo instance.
         /// </summary>
-        public UserInfo GetUserInf(string key)
+        public UserInfo GetUserInfo(string key)
         {
 
             return new UserInfo();

@@ -10,7 +10,7 @@ namespace SelleNo.UserLimit.DBUtility
     /// </summary>
     public static class SqlHelper
     {
-        public static string GetConnSting()
+        public static string GetConnString()
         {
             return ConfigurationManager.ConnectionStrings["SQLConnString"].ConnectionString;
         }
@@ -20,7 +20,7 @@ namespace SelleNo.UserLimit.DBUtility
         /// </summary>
         public static SqlConnection GetConnection()
         {
-            return new SqlConnection(GetConnSting());
+            return new SqlConnection(GetConnString());
         }
 
         public static SqlDataReader ExecuteReader(string connectionString, CommandType commandType, string commandText, params SqlParameter[] commandParameters)

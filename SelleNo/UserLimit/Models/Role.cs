@@ -12,7 +12,7 @@ namespace SelleNo.UserLimit.Models
         /// <summary>
         /// 描述，对应列 Description
         /// </summary>
-        public string Descrition { get; set; }
+        public string Description { get; set; }
 
         /// <summary>
         /// 权限功能，以“，”分割

@@ -18,6 +18,6 @@ namespace SelleNo.UserLimit.Models
         /// <summary>
         /// 职位，对应列 PositionId
         /// </summary>
-        public int PositinId { get; set; }
+        public int PositionId { get; set; }
     }
 }

@@ -20,7 +20,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             // Returns the whole function table including SystemType, which the list methods below
             // do not read.
             string strSql = @"SELECT [Id] ,[PId],[Name],[ControlId],[SystemType] FROM [T_Function]";
-            DataSet ds = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteDataset(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnSting(), System.Data.CommandType.Text, strSql);
+            DataSet ds = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteDataset(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, strSql);
             return ds;
         }
 

@@ -21,7 +21,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             SqlParameter par1 = new SqlParameter("@LoginId", userId);
             try
             {
-                using (SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnSting(), System.Data.CommandType.Text, sql, par1))
+                using (SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, sql, par1))
                 {
                     if (read.Read())
                     {

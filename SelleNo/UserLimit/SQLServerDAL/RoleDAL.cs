@@ -22,13 +22,13 @@ namespace SelleNo.UserLimit.SQLServerDAL
             string sql = "INSERT INTO [T_Role]([Name],[Description],[FunctionStr])Values(@RoleName,@Description,@FunctionStr)";
             SqlParameter[] pars = new SqlParameter[]{
                 new SqlParameter("@RoleName",role.Name),
-                new SqlParameter("@Description",role.Descrition),
+                new SqlParameter("@Description",role.Description),
                 new SqlParameter("@FunctionStr",role.FunctionStr)
             };
 
             // The result is the affected row count, so 1 means the role was stored; this overload
             // passes a connection string rather than a connection object.
-            int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnSting(), System.Data.CommandType.Text, sql, pars);
+            int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, sql, pars);
 
             return returnValue;
 
@@ -42,7 +42,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             // Returns every role with no filter or ordering; callers get rows in whatever order
             // SQL Server gives.
             string strSql = @"SELECT [Id],[Name],[Description],[FunctionStr] FROM [T_Role]";
-            DataSet ds = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteDataset(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnSting(), System.Data.CommandType.Text, strSql); ;
+            DataSet ds = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteDataset(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, strSql); ;
 
             return ds;
         }
@@ -87,7 +87,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             SqlParameter[] pars = new SqlParameter[]
             {
                   new SqlParameter("@Name",role.Name),
-                  new SqlParameter("@Description",role.Descrition)
+                  new SqlParameter("@Description",role.Description)
             };
 
             int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars);
@@ -107,7 +107,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             SqlParameter[] pars = new SqlParameter[]{
                 new SqlParameter("@Id",role.Id),
                 new SqlParameter("@Name",role.Name),
-                new SqlParameter("@Description",role.Descrition),
+                new SqlParameter("@Description",role.Description),
                  new SqlParameter("@FunctionStr",role.FunctionStr)
             };
             int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars);

@@ -18,7 +18,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             SqlParameter par1 = new SqlParameter("@LoginId", userId);
             try
             {
-                using (SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnSting(), System.Data.CommandType.Text, sql, par1))
+                using (SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, sql, par1))
                 {
                     // No matching row leaves userInfo null, which callers must check for a failed
                     // login lookup.
@@ -32,7 +32,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
                         // these columns must hold values.
                         userInfo.State = Convert.ToInt32(read["State"]);
                         userInfo.DeptId = Convert.ToInt32(read["DeptId"]);
-                        userInfo.PositinId = Convert.ToInt32(read["PositionId"]);
+                        userInfo.PositionId = Convert.ToInt32(read["PositionId"]);
 
                     }
                 }
