@@ -10,14 +10,14 @@ namespace LorraVan.Office.DALFactory
         /// Read once per process from appSettings "OfficeDB"; names both the assembly and its
         /// namespace prefix.
         /// </summary>
-        private static string path = ConfigurationManager.AppSettings["OfficeDB"];
+        private static string assemblyName = ConfigurationManager.AppSettings["OfficeDB"];
 
         public static IUserInfoDAL CreateUserInfoDAL()
         {
-            string assemblyName = path + ".UserInfoDAL";
-            // Type name must be "<path>.UserInfoDAL" inside assembly "<path>"; casts to
-            // IUserInfoDAL.
-            return (IUserInfoDAL)Assembly.Load(path).CreateInstance(assemblyName);
+            string className = assemblyName + ".UserInfoDAL";
+            // Type name must be "<assemblyName>.UserInfoDAL" inside assembly "<assemblyName>";
+            // casts to IUserInfoDAL.
+            return (IUserInfoDAL)Assembly.Load(assemblyName).CreateInstance(className);
         }
 }
 }

@@ -14,7 +14,7 @@ namespace SelleNo.UserLimit.DALFactory
         /// prefix of the DAL classes, so the assembly name and its root namespace must match. It is
         /// read once, when the type is first used.
         /// </summary>
-        private static readonly string path = ConfigurationManager.AppSettings["OfficeDB"];
+        private static readonly string assemblyName = ConfigurationManager.AppSettings["OfficeDB"];
 
         /// <summary>
         /// The class must be named exactly UserInfoDAL and must implement IUserInfoDAL, or the cast
@@ -22,32 +22,28 @@ namespace SelleNo.UserLimit.DALFactory
         /// </summary>
         public static IDAL.IUserInfoDAL CreateUserInfoDAL()
         {
-            string ClassNamespace = path + ".UserInfoDAL";
+            string className = assemblyName + ".UserInfoDAL";
             // Assembly.Load and CreateInstance run on every call, so each call returns a new
             // instance. CreateInstance returns null if the class name is not found.
-            IDAL.IUserInfoDAL objType = (IDAL.IUserInfoDAL)Assembly.Load(path).CreateInstance(ClassNamespace);
-            return objType;
+            return (IDAL.IUserInfoDAL)Assembly.Load(assemblyName).CreateInstance(className);
         }
 
         public static IDAL.IRoleDAL CreateRoleDAL()
         {
-            string ClassNamespace = path + ".RoleDAL";
-            IDAL.IRoleDAL objType = (IDAL.IRoleDAL)Assembly.Load(path).CreateInstance(ClassNamespace);
-            return objType;
+            string className = assemblyName + ".RoleDAL";
+            return (IDAL.IRoleDAL)Assembly.Load(assemblyName).CreateInstance(className);
         }
 
         public static IDAL.IFunctionDAL CreateFunctionDAL()
         {
-            string ClassNamespace = path + ".FunctionDAL";
-            IDAL.IFunctionDAL objType = (IDAL.IFunctionDAL)Assembly.Load(path).CreateInstance(ClassNamespace);
-            return objType;
+            string className = assemblyName + ".FunctionDAL";
+            return (IDAL.IFunctionDAL)Assembly.Load(assemblyName).CreateInstance(className);
         }
 
         public static IDAL.IOperatorDAL CreateOperatorDAL()
         {
-            string ClassNamespace = path + ".OperatorDAL";
-            IDAL.IOperatorDAL objType = (IDAL.IOperatorDAL)Assembly.Load(path).CreateInstance(ClassNamespace);
-            return objType;
+            string className = assemblyName + ".OperatorDAL";
+            return (IDAL.IOperatorDAL)Assembly.Load(assemblyName).CreateInstance(className);
         }
     }
 }
