@@ -5,12 +5,12 @@ namespace LorraVan.Office.BLL
     public class UserInfoBLL
     {
         private IUserInfoDAL iuserInfoDAL = DataAccess.CreateUserInfoDAL();
-        public bool CheckUser(string str1, string str2)
+        public bool CheckUser(string loginId, string password)
         {
-            SelleNo.UserLimit.Models.UserInfo user1 = iuserInfoDAL.GetUserInfoByUserId(str1);
-            if (user1 != null)
+            SelleNo.UserLimit.Models.UserInfo user = iuserInfoDAL.GetUserInfoByUserId(loginId);
+            if (user != null)
             {
-                if (user1.LoginPwd == str2)
+                if (user.LoginPwd == password)
                 {
                     return true;
                 }

@@ -14,21 +14,21 @@ namespace SelleNo.UserLimit.BLL
         /// <summary>
         /// 验证用户是否存在，密码是否正确
         /// </summary>
-        /// <param name="str1"></param>
-        /// <param name="str2"></param>
+        /// <param name="loginId"></param>
+        /// <param name="password"></param>
         /// <param name="userInfo"></param>
         /// <param name="msg"></param>
         /// <returns></returns>
-        public bool CheckUser(string str1, string str2, ref Operator userInfo, ref string msg)
+        public bool CheckUser(string loginId, string password, ref Operator userInfo, ref string msg)
         {
-            Operator userInfo1 = iop.GetUserInfoByUserId(str1);
+            Operator userInfo1 = iop.GetUserInfoByUserId(loginId);
             if (userInfo1 == null)
             {
                 msg = "用户名错误";
                 return false;
             }
 
-            if (userInfo1.Password != str2)
+            if (userInfo1.Password != password)
             {
                 msg = "密码错误";
                 return false;
