@@ -24,9 +24,7 @@ namespace LorraVan.Office.SQLServerDAL
             // from Id and PId. Only this query also returns SystemType.
             string strSql = "SELECT [Id] ,[PId],[Name],[ControlId],[SystemType] FROM [T_Function]";
 
-            DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.GetConnString(), CommandType.Text, strSql);
-
-            return ds;
+            return SqlHelper.ExecuteDataset(SqlHelper.GetConnString(), CommandType.Text, strSql);
 
         }
 

@@ -45,9 +45,7 @@ namespace LorraVan.Office.SQLServerDAL
             // set back.
             string strSql = "SELECT [Id],[Name],[Description],[FunctionStr] FROM [T_Role]";
 
-            DataSet ds = SqlHelper.ExecuteDataset(SqlHelper.GetConnString(),CommandType.Text,strSql);
-
-            return ds;
+            return SqlHelper.ExecuteDataset(SqlHelper.GetConnString(),CommandType.Text,strSql);
         }
 
         /// <summary>

@@ -4,13 +4,14 @@ using System.Data.SqlClient;
 using SelleNo.UserLimit.Models;
 using SelleNo.UserLimit.DBUtility;
 using System.Data;
+using SelleNo.UserLimit.IDAL;
 
 namespace SelleNo.UserLimit.SQLServerDAL
 {
     /// <summary>
     /// 功能模块数据表访问类
     /// </summary>
-    public class FunctionDAL : SelleNo.UserLimit.IDAL.IFunctionDAL
+    public class FunctionDAL : IFunctionDAL
     {
         /// <summary>
         ///得到权限信息
@@ -20,28 +21,26 @@ namespace SelleNo.UserLimit.SQLServerDAL
             // Returns the whole function table including SystemType, which the list methods below
             // do not read.
             string strSql = @"SELECT [Id] ,[PId],[Name],[ControlId],[SystemType] FROM [T_Function]";
-            DataSet ds = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteDataset(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, strSql);
-            return ds;
+            return SqlHelper.ExecuteDataset(SqlHelper.GetConnString(), CommandType.Text, strSql);
         }
 
         /// <summary>
         /// 降功能的一级目录从数据库取出来
         /// </summary>        
-        public List<SelleNo.UserLimit.Models.Function> GetTopFunction()
+        public List<Function> GetTopFunction()
         {
-            List<SelleNo.UserLimit.Models.Function> lstFunction = new List<SelleNo.UserLimit.Models.Function>();
+            List<Function> lstFunction = new List<Function>();
 
             // A PId of -1 marks a top-level entry; children are fetched by parent through
             // GetFunctionByPId.
             string strSql = @"SELECT [Id],[PId],[Name],[ControlId] FROM [T_Function] WHERE [PId]=-1";
-            System.Data.SqlClient.SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, strSql);
             // Disposing the reader closes it before the list is returned, so no open reader leaks
             // out of this method.
-            using (read)
+            using (SqlDataReader read = SqlHelper.ExecuteReader(SqlHelper.GetConnection(), CommandType.Text, strSql))
             {
                 while (read.Read())
                 {
-                    SelleNo.UserLimit.Models.Function fun = new SelleNo.UserLimit.Models.Function();
+                    Function fun = new Function();
                     fun.Id = Convert.ToInt32(read["Id"]);
                     fun.Name = read["Name"].ToString();
                     fun.PId = Convert.ToInt32(read["PId"]);
@@ -55,18 +54,17 @@ namespace SelleNo.UserLimit.SQLServerDAL
         /// <summary>
         /// Returns the direct children of one node; an unknown pid gives an empty list, not null.
         /// </summary>
-        public List<SelleNo.UserLimit.Models.Function> GetFunctionByPId(int pid)
+        public List<Function> GetFunctionByPId(int pid)
         {
-            List<SelleNo.UserLimit.Models.Function> lstFunction = new List<SelleNo.UserLimit.Models.Function>();
+            List<Function> lstFunction = new List<Function>();
 
             string sql = "SELECT [Id],[PId],[Name],[ControlId] FROM [T_Function] WHERE [PId]=@PId";
             SqlParameter par = new SqlParameter("@PId", pid);
-            System.Data.SqlClient.SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, par);
-            using (read)
+            using (SqlDataReader read = SqlHelper.ExecuteReader(SqlHelper.GetConnection(), CommandType.Text, sql, par))
             {
                 while (read.Read())
                 {
-                    SelleNo.UserLimit.Models.Function fun = new SelleNo.UserLimit.Models.Function();
+                    Function fun = new Function();
                     fun.Id = Convert.ToInt32(read["Id"]);
                     fun.Name = read["Name"].ToString();
                     fun.PId = Convert.ToInt32(read["PId"]);

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using SelleNo.UserLimit.DBUtility;
 using System.Data.SqlClient;
 using SelleNo.UserLimit.Models;
+using System.Data;
+using SelleNo.UserLimit.IDAL;
 
 namespace SelleNo.UserLimit.SQLServerDAL
 {
@@ -10,7 +12,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
     /// Operator lookups and edits; the class is internal, so code outside this assembly reaches it
     /// only through IOperatorDAL.
     /// </summary>
-    class OperatorDAL : SelleNo.UserLimit.IDAL.IOperatorDAL
+    class OperatorDAL : IOperatorDAL
     {
         public Operator GetUserInfoByUserId(string userId)
         {
@@ -21,7 +23,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             SqlParameter par1 = new SqlParameter("@LoginId", userId);
             try
             {
-                using (SqlDataReader read = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, sql, par1))
+                using (SqlDataReader read = SqlHelper.ExecuteReader(SqlHelper.GetConnString(), CommandType.Text, sql, par1))
                 {
                     if (read.Read())
                     {
@@ -52,7 +54,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
                 new SqlParameter("@RoleId",ope.RoleId),
                 new SqlParameter("@Id",ope.Id)
             };
-            return SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars);
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, sql, pars);
         }
 
         /// <summary>
@@ -64,8 +66,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
         {
             string strSql = "DELETE FROM [Operator] WHERE [Id]=@Id";
             SqlParameter parameter = new SqlParameter("@Id", id);
-            int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, strSql, parameter);
-            return returnValue;
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, strSql, parameter);
         }
 
         public int Insert(Operator ope)
@@ -78,7 +79,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
                 new SqlParameter("@RoleId",ope.RoleId),
                 new SqlParameter("@State",ope.State)
             };
-            return SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars);
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, sql, pars);
         }
 
         /// <summary>
@@ -115,7 +116,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
                 strSql += " and ";
                 strSql += condition;
             }
-            using (SqlDataReader r = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteReader(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, strSql, pars))
+            using (SqlDataReader r = SqlHelper.ExecuteReader(SqlHelper.GetConnection(), CommandType.Text, strSql, pars))
             {
                 while (r.Read())
                 {

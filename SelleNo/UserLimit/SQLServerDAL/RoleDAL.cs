@@ -1,6 +1,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using SelleNo.UserLimit.IDAL;
+using SelleNo.UserLimit.Models;
+using SelleNo.UserLimit.DBUtility;
 
 namespace SelleNo.UserLimit.SQLServerDAL
 {
@@ -8,14 +11,14 @@ namespace SelleNo.UserLimit.SQLServerDAL
     /// Data access for T_Role rows; every method opens its own command through SqlHelper and
     /// returns what the helper returns, with no transaction across calls.
     /// </summary>
-    public class RoleDAL : SelleNo.UserLimit.IDAL.IRoleDAL
+    public class RoleDAL : IRoleDAL
     {
         /// <summary>
         /// 添加角色,返回受影响行数
         /// </summary>
         /// <param name="role"></param>
         /// <returns></returns>
-        public int AddRole(SelleNo.UserLimit.Models.Role role)
+        public int AddRole(Role role)
         {
             // Unlike Insert, this also writes FunctionStr, so a role can be created with its
             // permissions in one statement.
@@ -28,9 +31,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
 
             // The result is the affected row count, so 1 means the role was stored; this overload
             // passes a connection string rather than a connection object.
-            int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, sql, pars);
-
-            return returnValue;
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnString(), CommandType.Text, sql, pars);
 
         }
 
@@ -42,9 +43,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             // Returns every role with no filter or ordering; callers get rows in whatever order
             // SQL Server gives.
             string strSql = @"SELECT [Id],[Name],[Description],[FunctionStr] FROM [T_Role]";
-            DataSet ds = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteDataset(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnString(), System.Data.CommandType.Text, strSql); ;
-
-            return ds;
+            return SqlHelper.ExecuteDataset(SqlHelper.GetConnString(), CommandType.Text, strSql);
         }
 
 
@@ -59,18 +58,16 @@ namespace SelleNo.UserLimit.SQLServerDAL
 
             // One connection is shared by all three commands so the dataset update runs against a
             // single connection.
-            SqlConnection SConn = SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection();
+            SqlConnection SConn = SqlHelper.GetConnection();
 
             // The column names listed here are bound to the stored procedure parameters; Id comes
             // last and identifies which row to update.
-            SqlCommand UpdateCommand = SelleNo.UserLimit.DBUtility.SqlHelper.CreateCommand(SConn, "up_UpdateRole", new String[] { "Name", "Description", "FunctionStr", "Id" });
-            SqlCommand InsertCommand = SelleNo.UserLimit.DBUtility.SqlHelper.CreateCommand(SConn, "up_InsertRole", new String[] { "Name", "Description", "FunctionStr" });
+            SqlCommand UpdateCommand = SqlHelper.CreateCommand(SConn, "up_UpdateRole", new String[] { "Name", "Description", "FunctionStr", "Id" });
+            SqlCommand InsertCommand = SqlHelper.CreateCommand(SConn, "up_InsertRole", new String[] { "Name", "Description", "FunctionStr" });
             // Delete only needs the key column, so only Id is bound.
-            SqlCommand DeleteCommand = SelleNo.UserLimit.DBUtility.SqlHelper.CreateCommand(SConn, "up_DeleteRole", new String[] { "Id" });
+            SqlCommand DeleteCommand = SqlHelper.CreateCommand(SConn, "up_DeleteRole", new String[] { "Id" });
 
-            int RowNum = SelleNo.UserLimit.DBUtility.SqlHelper.UpdateDataset(InsertCommand, DeleteCommand, UpdateCommand, ds, tableIndex);
-
-            return RowNum;
+            return SqlHelper.UpdateDataset(InsertCommand, DeleteCommand, UpdateCommand, ds, tableIndex);
         }
 
 
@@ -79,7 +76,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
         /// </summary>
         /// <param name="role">角色对象实体</param>
         /// <returns>添加记录数</returns>
-        public int Insert(SelleNo.UserLimit.Models.Role role)
+        public int Insert(Role role)
         {
             // FunctionStr is not written here, so a role added this way has no permissions until
             // UpdateFunction or Update sets them.
@@ -90,8 +87,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
                   new SqlParameter("@Description",role.Description)
             };
 
-            int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars);
-            return returnValue;
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, sql, pars);
         }
 
         /// <summary>
@@ -99,7 +95,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
         /// </summary>
         /// <param name="role">角色对象实体</param>
         /// <returns></returns>
-        public int Update(SelleNo.UserLimit.Models.Role role)
+        public int Update(Role role)
         {
             // Overwrites all three columns, so a null or stale FunctionStr on the model replaces
             // the stored permissions.
@@ -110,8 +106,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
                 new SqlParameter("@Description",role.Description),
                  new SqlParameter("@FunctionStr",role.FunctionStr)
             };
-            int returnValue = SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars);
-            return returnValue;
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, sql, pars);
         }
 
         /// <summary>
@@ -125,7 +120,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             // Deleting a role does not touch operators that still reference it through RoleId.
             string strSql = "DELETE FROM [T_Role] WHERE [Id]=@Id";
             SqlParameter parameter = new SqlParameter("@Id", id);
-            return SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), CommandType.Text, strSql, parameter);
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, strSql, parameter);
         }
 
 
@@ -134,7 +129,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
         /// </summary>
         /// <param name="role">角色对象</param>
         /// <returns></returns>
-        public int UpdateFunction(SelleNo.UserLimit.Models.Role role)
+        public int UpdateFunction(Role role)
         {
             // Changes only the permission string and leaves name and description as stored.
             string sql = "UPDATE [T_Role] SET [FunctionStr]=@FunctionStr WHERE [Id]=@Id";
@@ -144,7 +139,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
                 new SqlParameter("@Id",role.Id)
             };
 
-            return SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteNonQuery(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars);
+            return SqlHelper.ExecuteNonQuery(SqlHelper.GetConnection(), CommandType.Text, sql, pars);
         }
 
         /// <summary>
@@ -158,7 +153,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             SqlParameter pars = new SqlParameter("@Id", id);
             // Convert.ToString turns a null scalar, such as when no role has this Id, into an
             // empty string rather than null.
-            return Convert.ToString(SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteScalar(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars));
+            return Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.GetConnection(), CommandType.Text, sql, pars));
         }
 
         /// <summary>
@@ -172,7 +167,7 @@ namespace SelleNo.UserLimit.SQLServerDAL
             // returns an empty string.
             string sql = "select FunctionStr from T_Role,Operator WHERE T_Role.Id=Operator.RoleId and Operator.Id=@Id";
             SqlParameter pars = new SqlParameter("@Id", id);
-            return Convert.ToString(SelleNo.UserLimit.DBUtility.SqlHelper.ExecuteScalar(SelleNo.UserLimit.DBUtility.SqlHelper.GetConnection(), System.Data.CommandType.Text, sql, pars));
+            return Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.GetConnection(), CommandType.Text, sql, pars));
         }
     }
 }
