@@ -7,25 +7,25 @@ namespace LorraVan.Service
     public interface IOperatorService
     {
         [OperationContract]
-      bool LoginIn(string str1, string str2,ref SelleNo.UserLimit.Models.Operator userInfo, ref string msg);
+      bool LoginIn(string str1, string str2,ref Operator userInfo, ref string msg);
 
 
       [OperationContract]
-      List<SelleNo.UserLimit.Models.Operator> GetOperators();
+      List<Operator> GetOperators();
 
       [OperationContract]
-      int Insert(SelleNo.UserLimit.Models.Operator ope);
+      int Insert(Operator ope);
 
       [OperationContract]
       int Delete(int id);
 
       [OperationContract]
-      int Modify(SelleNo.UserLimit.Models.Operator ope);
+      int Modify(Operator ope);
 
       [OperationContract]
-      List<SelleNo.UserLimit.Models.Operator> GetOperatorById(int id);
+      List<Operator> GetOperatorById(int id);
 
       [OperationContract]
-      SelleNo.UserLimit.Models.Operator GetUserInfoByUserId(string userId);
+      Operator GetUserInfoByUserId(string userId);
     }
 }

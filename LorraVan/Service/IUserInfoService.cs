@@ -9,6 +9,6 @@ namespace LorraVan.Service
     public interface IUserInfoService
     {
         [OperationContract]
-      bool LoginIn(string str1, string str2,ref SelleNo.UserLimit.Models.UserInfo userInfo, ref string msg);
+      bool LoginIn(string str1, string str2,ref UserInfo userInfo, ref string msg);
     }
 }

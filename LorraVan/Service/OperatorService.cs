@@ -10,12 +10,12 @@ namespace LorraVan.Service
 
         
 
-        public List<SelleNo.UserLimit.Models.Operator> GetOperators()
+        public List<Operator> GetOperators()
         {
             return new OperatorBLL().GetOperators();
         }
 
-        public int Insert(SelleNo.UserLimit.Models.Operator ope)
+        public int Insert(Operator ope)
         {
             return new OperatorBLL().Insert(ope);
         }
@@ -25,17 +25,17 @@ namespace LorraVan.Service
             return new OperatorBLL().Delete(id);
         }
 
-        public int Modify(SelleNo.UserLimit.Models.Operator ope)
+        public int Modify(Operator ope)
         {
             return new OperatorBLL().Modify(ope);
         }
 
-        public List<SelleNo.UserLimit.Models.Operator> GetOperatorById(int id)
+        public List<Operator> GetOperatorById(int id)
         {
             return new OperatorBLL().GetOperators(id);
         }
 
-        public SelleNo.UserLimit.Models.Operator GetUserInfoByUserId(string userId)
+        public Operator GetUserInfoByUserId(string userId)
         {
             return new OperatorBLL().GetUserInfoByUserId(userId);
         }
@@ -43,7 +43,7 @@ namespace LorraVan.Service
 
       
 
-        public bool LoginIn(string str1, string str2, ref SelleNo.UserLimit.Models.Operator userInfo, ref string msg)
+        public bool LoginIn(string str1, string str2, ref Operator userInfo, ref string msg)
         {
             return new OperatorBLL().CheckUser(str1, str2, ref userInfo, ref msg);
         }

@@ -8,7 +8,7 @@ namespace LorraVan.Service
         RoleBLL roleBll = new RoleBLL();
         #region IRoleService 成员
 
-        public int AddRole(SelleNo.UserLimit.Models.Role role)
+        public int AddRole(Role role)
         {
             return roleBll.AddRole(role);
         }
@@ -29,12 +29,12 @@ namespace LorraVan.Service
             return roleBll.UpdateRoleDataSet(ds, tableIndex);
         }
 
-        public int Insert(SelleNo.UserLimit.Models.Role role)
+        public int Insert(Role role)
         {
             return roleBll.Insert(role);
         }
 
-        public int Update(SelleNo.UserLimit.Models.Role role)
+        public int Update(Role role)
         {
             return roleBll.Update(role);
         }

@@ -10,7 +10,7 @@ namespace LorraVan.Service
         UserInfoBLL ubll = new UserInfoBLL();
         #region IUserInfoService 成员
 
-        public bool LoginIn(string str1, string str2, ref SelleNo.UserLimit.Models.UserInfo userInfo, ref string msg)
+        public bool LoginIn(string str1, string str2, ref UserInfo userInfo, ref string msg)
         {
             
                 return ubll.CheckUser(str1, str2, ref userInfo, ref msg);
